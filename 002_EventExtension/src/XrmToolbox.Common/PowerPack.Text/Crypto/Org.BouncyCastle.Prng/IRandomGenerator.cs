@@ -1,0 +1,21 @@
+namespace Org.BouncyCastle.Crypto.Prng
+{
+    /**
+     * Generic interface for objects generating random bytes.
+     */
+    public interface IRandomGenerator
+    {
+        void AddSeedMaterial(byte[] seed);
+
+        void AddSeedMaterial(
+            long seed);
+
+        void NextBytes(
+            byte[] bytes);
+
+        void NextBytes(
+            byte[]	bytes,
+            int		start,
+            int		len);
+    }
+}

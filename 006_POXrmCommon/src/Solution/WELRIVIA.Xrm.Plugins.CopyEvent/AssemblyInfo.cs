@@ -1,0 +1,9 @@
+using System;
+
+namespace A
+{
+    public class AssemblyInfoAttribute : Attribute
+    {
+        public AssemblyInfoAttribute(string str) { }
+    }
+}

@@ -1,0 +1,185 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+
+using System.ServiceModel;
+using VelnoTix.Xrm.MineRia.Wcf;
+using VelnoTix.Xrm.MineRia;
+
+namespace VelnoTix.Xrm.MineRia
+{
+    public class SaveCompletedEventArgs : EventArgs
+    {
+        string m_message;
+        public string Message
+        {
+            get { return m_message; }
+            set { m_message = value; }
+        }
+    }
+    public class RetrieveDirectorCompletedEventArgs : EventArgs
+    {
+        string m_writeCheckTo;
+
+        public string WriteCheckTo
+        {
+            get { return m_writeCheckTo; }
+            set { m_writeCheckTo = value; }
+        }
+    }
+
+    public class MineRia
+    {
+        public delegate void SaveCompletedEventHandler(object sender, SaveCompletedEventArgs e);
+        public event SaveCompletedEventHandler SaveComplete;
+
+        public delegate void RetrieveDirectorCompletedEventHandler(object sender, RetrieveDirectorCompletedEventArgs e);
+        public event RetrieveDirectorCompletedEventHandler RetrieveDirectorComplete;
+
+
+        EventRegistrationClient g_EventRegistration = null;
+
+        public MineRia()
+        {
+
+        }
+
+        protected virtual void OnRetrieveCompleted(RetrieveDirectorCompletedEventArgs e)
+        {
+            if (RetrieveDirectorComplete != null)
+                RetrieveDirectorComplete(this, e);
+        }
+
+        protected virtual void OnSaveCompleted(SaveCompletedEventArgs e)
+        {
+            if (SaveComplete != null)
+                SaveComplete(this, e);
+        }
+
+        public void RegisterWithVelnoTix(string VelnoTixWCFURL, string t, AccountSetup accountSetup, string country, ref string message)
+        {
+            BasicHttpBinding endpoint = null;
+            EndpointAddress address = null;
+            string domain = string.Empty;
+            Uri addr = null;
+
+            if (string.IsNullOrWhiteSpace(VelnoTixWCFURL))
+            {
+                VelnoTixWCFURL = "https://events.example/WCF/EventRegistration.svc";
+                domain = "events.example";
+                addr = new Uri(VelnoTixWCFURL);
+            }
+            else
+            {
+                addr = new Uri(VelnoTixWCFURL);
+                if (addr.Host.StartsWith("www."))
+                {
+                    int startindex = addr.Host.IndexOf("www.");
+                    domain = addr.Host.Substring(startindex + 4);
+                }
+            }
+
+            var scheme = addr.Scheme;
+            if (scheme == "http")
+            {
+                endpoint = new BasicHttpBinding(BasicHttpSecurityMode.None);
+            }
+            else
+            {
+                endpoint = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
+            }
+            address = new EndpointAddress(addr);
+            endpoint.OpenTimeout = new TimeSpan(2, 0, 0);
+            endpoint.CloseTimeout = new TimeSpan(2, 0, 0);
+            endpoint.ReceiveTimeout = new TimeSpan(2, 0, 0);
+            endpoint.SendTimeout = new TimeSpan(2, 0, 0);
+
+            if (g_EventRegistration == null)
+                g_EventRegistration = new EventRegistrationClient(endpoint, address);
+
+            g_EventRegistration.SaveAdminAccountCompleted -= new EventHandler<SaveAdminAccountCompletedEventArgs>(SaveAdminAccountCompleted);
+            g_EventRegistration.SaveAdminAccountCompleted += new EventHandler<SaveAdminAccountCompletedEventArgs>(SaveAdminAccountCompleted);
+
+            g_EventRegistration.SaveAdminAccountAsync(t, domain, accountSetup, country, message);
+        }
+        void SaveAdminAccountCompleted(object sender, SaveAdminAccountCompletedEventArgs e)
+        {
+            MineRia objReg = this;
+            SaveCompletedEventArgs args = new SaveCompletedEventArgs();
+            args.Message = e.message;
+            objReg.OnSaveCompleted(args);
+        }
+
+        public void RetrieveDirectorForDomain(string VelnoTixWCFURL, string t)
+        {
+            BasicHttpBinding endpoint = null;
+            EndpointAddress address = null;
+            Uri addr = null;
+
+            if (string.IsNullOrWhiteSpace(VelnoTixWCFURL))
+            {
+                VelnoTixWCFURL = "https://events.example/WCF/EventRegistration.svc";
+                addr = new Uri(VelnoTixWCFURL);
+            }
+            else
+            {
+                addr = new Uri(VelnoTixWCFURL);
+            }
+
+            var scheme = addr.Scheme;
+            if (scheme == "http")
+            {
+                endpoint = new BasicHttpBinding(BasicHttpSecurityMode.None);
+            }
+            else
+            {
+                endpoint = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
+            }
+            address = new EndpointAddress(addr);
+            endpoint.OpenTimeout = new TimeSpan(2, 0, 0);
+            endpoint.CloseTimeout = new TimeSpan(2, 0, 0);
+            endpoint.ReceiveTimeout = new TimeSpan(2, 0, 0);
+            endpoint.SendTimeout = new TimeSpan(2, 0, 0);
+
+            if (g_EventRegistration == null)
+                g_EventRegistration = new EventRegistrationClient(endpoint, address);
+
+            g_EventRegistration.GetDomainPORegistrationCompleted -= new EventHandler<GetDomainPORegistrationCompletedEventArgs>(GetDomainPORegistrationCompleted);
+            g_EventRegistration.GetDomainPORegistrationCompleted += new EventHandler<GetDomainPORegistrationCompletedEventArgs>(GetDomainPORegistrationCompleted);
+
+            g_EventRegistration.GetDomainPORegistrationAsync(t);
+        }
+
+        void GetDomainPORegistrationCompleted(object sender, GetDomainPORegistrationCompletedEventArgs e)
+        {
+            DomainPORegistrationModel domainPO = e.Result;
+            if (g_EventRegistration != null && domainPO != null)
+            {
+                g_EventRegistration.ReterieveDirectorInfoCompleted -= new EventHandler<ReterieveDirectorInfoCompletedEventArgs>(ReterieveDirectorInfoCompleted);
+                g_EventRegistration.ReterieveDirectorInfoCompleted += new EventHandler<ReterieveDirectorInfoCompletedEventArgs>(ReterieveDirectorInfoCompleted);
+                g_EventRegistration.ReterieveDirectorInfoAsync(domainPO.DomainKey);
+            }
+            else
+            {
+                MineRia objReg = this;
+                RetrieveDirectorCompletedEventArgs args = new RetrieveDirectorCompletedEventArgs();
+                args.WriteCheckTo = string.Empty;
+                objReg.OnRetrieveCompleted(args);
+            }
+        }
+        void ReterieveDirectorInfoCompleted(object sender, ReterieveDirectorInfoCompletedEventArgs e)
+        {
+            string writecheckto = string.Empty;
+            if (e.Result != null)
+                writecheckto = e.Result.WriteCheckTo;
+
+            MineRia objReg = this;
+            RetrieveDirectorCompletedEventArgs args = new RetrieveDirectorCompletedEventArgs();
+            args.WriteCheckTo = writecheckto;
+            objReg.OnRetrieveCompleted(args);
+        }
+
+    }
+}
