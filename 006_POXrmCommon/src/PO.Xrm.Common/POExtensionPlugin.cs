@@ -144,12 +144,12 @@ namespace TelriNia.Xrm.Common
                     return;
                 }
                 // In this post operation we expect the inputParameters to contain a QueryExpression that should include a conditions collection.
-                if (oExecutionContext.InputParameters == null || !(oExecutionContext.InputParameters.Contains("query")))
+                if (oExecutionContext.InputParameters == null || !(oExecutionContext.InputParameters.Contains("Query")))
                 {
                     return;
                 }
 
-                QueryExpression query = oExecutionContext.InputParameters["query"] as QueryExpression;
+                QueryExpression query = oExecutionContext.InputParameters["Query"] as QueryExpression;
                 if (query == null || query.Criteria == null)
                 {
                     return;

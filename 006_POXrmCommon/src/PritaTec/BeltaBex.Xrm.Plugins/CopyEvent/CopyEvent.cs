@@ -23,7 +23,7 @@ namespace BeltaBex.Xrm.Plugins.CopyEvent
 
             try
             {
-                if (context.MessageName != "Execute")
+                if (context.MessageName != "RetrieveMultiple")
                 {
                     return "DX CopyEvent Plugin must be called in an Execute Call.";
                 }

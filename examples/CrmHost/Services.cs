@@ -1,0 +1,124 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.ServiceModel;
+using FakeXrmEasy.Abstractions;
+using FakeXrmEasy.Abstractions.FakeMessageExecutors;
+using Microsoft.Crm.Sdk.Messages;
+using Microsoft.Xrm.Sdk;
+using Microsoft.Xrm.Sdk.Messages;
+using Microsoft.Xrm.Sdk.Metadata;
+using Microsoft.Xrm.Sdk.Query;
+
+namespace CrmHost
+{
+    /// <summary>The services CRM hands a plug-in: its execution context, the tracing service and the organization service factory.</summary>
+    class ServiceProvider : IServiceProvider, IOrganizationServiceFactory
+    {
+        readonly IPluginExecutionContext context;
+        readonly ITracingService tracing;
+        readonly IOrganizationService service;
+
+        public ServiceProvider(IPluginExecutionContext context, ITracingService tracing, IOrganizationService service)
+        {
+            this.context = context;
+            this.tracing = tracing;
+            this.service = service;
+        }
+
+        public object GetService(Type serviceType)
+        {
+            if (serviceType == typeof(IPluginExecutionContext) || serviceType == typeof(IExecutionContext)) return context;
+            if (serviceType == typeof(ITracingService)) return tracing;
+            if (serviceType == typeof(IOrganizationServiceFactory)) return this;
+            return null;
+        }
+
+        public IOrganizationService CreateOrganizationService(Guid? userId) => service;
+    }
+
+    /// <summary>The organization service of the plug-in: notes each table it writes to, so that the host can print what changed.</summary>
+    class RecordingService : IOrganizationService
+    {
+        readonly IOrganizationService inner;
+        readonly HashSet<string> tables;
+
+        public RecordingService(IOrganizationService inner, HashSet<string> tables)
+        {
+            this.inner = inner;
+            this.tables = tables;
+        }
+
+        public Guid Create(Entity entity) { tables.Add(entity.LogicalName); return inner.Create(entity); }
+        public Entity Retrieve(string entityName, Guid id, ColumnSet columnSet) => inner.Retrieve(entityName, id, columnSet);
+        public void Update(Entity entity) { tables.Add(entity.LogicalName); inner.Update(entity); }
+        public void Delete(string entityName, Guid id) { tables.Add(entityName); inner.Delete(entityName, id); }
+        public EntityCollection RetrieveMultiple(QueryBase query) => inner.RetrieveMultiple(query);
+        public void Associate(string entityName, Guid entityId, Relationship relationship, EntityReferenceCollection relatedEntities) => inner.Associate(entityName, entityId, relationship, relatedEntities);
+        public void Disassociate(string entityName, Guid entityId, Relationship relationship, EntityReferenceCollection relatedEntities) => inner.Disassociate(entityName, entityId, relationship, relatedEntities);
+
+        public OrganizationResponse Execute(OrganizationRequest request)
+        {
+            if (request.Parameters.TryGetValue("Target", out var target) && target is Entity entity) tables.Add(entity.LogicalName);
+            if (request.Parameters.TryGetValue("Target", out target) && target is EntityReference reference) tables.Add(reference.LogicalName);
+            return inner.Execute(request);
+        }
+    }
+
+    /// <summary>CRM 4's AssociateEntities message, which CRM still answers: links two records through a many-to-many relationship.</summary>
+    class AssociateEntitiesExecutor : IFakeMessageExecutor
+    {
+        public bool CanExecute(OrganizationRequest request) => request is AssociateEntitiesRequest;
+        public Type GetResponsibleRequestType() => typeof(AssociateEntitiesRequest);
+
+        public OrganizationResponse Execute(OrganizationRequest request, IXrmFakedContext ctx)
+        {
+            var r = (AssociateEntitiesRequest)request;
+            ctx.GetOrganizationService().Associate(r.Moniker1.LogicalName, r.Moniker1.Id, new Relationship(r.RelationshipName), new EntityReferenceCollection { r.Moniker2 });
+            return new AssociateEntitiesResponse();
+        }
+    }
+
+    /// <summary>CRM 4's DisassociateEntities message: removes the link of two records through a many-to-many relationship.</summary>
+    class DisassociateEntitiesExecutor : IFakeMessageExecutor
+    {
+        public bool CanExecute(OrganizationRequest request) => request is DisassociateEntitiesRequest;
+        public Type GetResponsibleRequestType() => typeof(DisassociateEntitiesRequest);
+
+        public OrganizationResponse Execute(OrganizationRequest request, IXrmFakedContext ctx)
+        {
+            var r = (DisassociateEntitiesRequest)request;
+            ctx.GetOrganizationService().Disassociate(r.Moniker1.LogicalName, r.Moniker1.Id, new Relationship(r.RelationshipName), new EntityReferenceCollection { r.Moniker2 });
+            return new DisassociateEntitiesResponse();
+        }
+    }
+}
+
+namespace CrmHost
+{
+    /// <summary>The plug-in's trace, kept for the host's output.</summary>
+    class TracingService : ITracingService
+    {
+        public readonly List<string> Lines = new List<string>();
+        public void Trace(string format, params object[] args) => Lines.Add(args.Length == 0 ? format : string.Format(format, args));
+    }
+
+    /// <summary>RetrieveAttribute, answered from the attribute metadata of the scenario.</summary>
+    class RetrieveAttributeExecutor : IFakeMessageExecutor
+    {
+        readonly List<EntityMetadata> metadata;
+        public RetrieveAttributeExecutor(List<EntityMetadata> metadata) => this.metadata = metadata;
+        public bool CanExecute(OrganizationRequest request) => request is RetrieveAttributeRequest;
+        public Type GetResponsibleRequestType() => typeof(RetrieveAttributeRequest);
+
+        public OrganizationResponse Execute(OrganizationRequest request, IXrmFakedContext ctx)
+        {
+            var r = (RetrieveAttributeRequest)request;
+            var attribute = metadata.Where(e => e.LogicalName == r.EntityLogicalName).SelectMany(e => e.Attributes).FirstOrDefault(a => a.LogicalName == r.LogicalName)
+                ?? throw new FaultException<OrganizationServiceFault>(new OrganizationServiceFault { Message = "Could not find attribute " + r.EntityLogicalName + "." + r.LogicalName }, "Could not find attribute " + r.EntityLogicalName + "." + r.LogicalName);
+            var response = new RetrieveAttributeResponse();
+            response.Results["AttributeMetadata"] = attribute;
+            return response;
+        }
+    }
+}
