@@ -100,7 +100,7 @@ namespace CrmHost
                 result["error"] = new JsonObject { ["type"] = error.GetType().FullName, ["message"] = error.Message };
             }
             result["trace"] = new JsonArray(tracing.Lines.Select(l => (JsonNode)l).ToArray());
-            output.WriteLine(result.ToJsonString(new JsonSerializerOptions { WriteIndented = true }));
+            output.WriteLine(result.ToJsonString(new JsonSerializerOptions { WriteIndented = true, Encoder = System.Text.Encodings.Web.JavaScriptEncoder.UnsafeRelaxedJsonEscaping }));
             return result["error"] == null ? 0 : 1;
         }
 
@@ -152,19 +152,17 @@ namespace CrmHost
             var attributes = new List<AttributeMetadata>();
             foreach (var a in node["attributes"].AsArray())
             {
-                AttributeMetadata attribute;
-                switch ((string)a["type"])
+                // e.g. String, Integer, Money, Lookup, DateTime, Picklist (with its "options": { value: label })
+                var attribute = (AttributeMetadata)Activator.CreateInstance(typeof(AttributeMetadata).Assembly.GetType("Microsoft.Xrm.Sdk.Metadata." + (string)a["type"] + "AttributeMetadata", true));
+                if (a["options"] != null)
                 {
-                    case "Picklist":
-                        var options = new OptionMetadataCollection();
-                        foreach (var o in a["options"].AsObject())
-                            {
-                            var label = new LocalizedLabel((string)o.Value, 1033);
-                            options.Add(new OptionMetadata(new Label(label, new[] { label }), int.Parse(o.Key)));
-                        }
-                        attribute = new PicklistAttributeMetadata { OptionSet = new OptionSetMetadata(options) };
-                        break;
-                    default: throw new ArgumentException("unknown attribute type: " + a.ToJsonString());
+                    var options = new OptionMetadataCollection();
+                    foreach (var o in a["options"].AsObject())
+                    {
+                        var label = new LocalizedLabel((string)o.Value, 1033);
+                        options.Add(new OptionMetadata(new Label(label, new[] { label }), int.Parse(o.Key)));
+                    }
+                    ((EnumAttributeMetadata)attribute).OptionSet = new OptionSetMetadata(options);
                 }
                 attribute.LogicalName = (string)a["name"];
                 attributes.Add(attribute);

@@ -147,6 +147,7 @@ namespace TelriNia.Xrm.PowerPack.Configuration
                     m_svc.Delete(m_strEntityName, sr.Id);
                 }
             }
+            m_asrComponents = null; //the components are searched again after the deletion
         }
 
         protected SearchResult[] CheckForComponents()

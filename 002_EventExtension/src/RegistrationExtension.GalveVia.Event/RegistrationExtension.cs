@@ -92,7 +92,7 @@ namespace TelriNia.Xrm.PowerPack.Registration
             try
             {
                 inst = CreateRegisterClient(null);
-                results = inst.Retrieve(GetOrgFeatureInfo(), GetVersionInfo(), out ecode);
+                results = inst.Retrieve(out ecode, GetOrgFeatureInfo(), GetVersionInfo());
             }
             finally
             {
@@ -114,15 +114,14 @@ namespace TelriNia.Xrm.PowerPack.Registration
             try
             {
                 inst = CreateRegisterClient(null);
-                results = inst.Submit(
+                results = inst.Submit(out ecode,
                     ofinfo,
                     GetVersionInfo(),
                     RegFormValuesWrapper.GetRegFormValues(m_dctParams["RegFormValues"]),
                     m_dctParams.ContainsKey("Eula") ? m_dctParams["Eula"] : null,
                     m_dctParams["ServerUrl"],
                     UserCount.GetEncryptedCount(ofinfo, m_svcSys),
-                    GetOrgFriendlyName(),
-                    out ecode);
+                    GetOrgFriendlyName());
             }
             finally
             {
@@ -143,7 +142,7 @@ namespace TelriNia.Xrm.PowerPack.Registration
             try
             {
                 inst = CreateRegisterClient(null);
-                status = inst.Unsubscribe(GetOrgFeatureInfo(), GetVersionInfo(), out ecode);
+                status = inst.Unsubscribe(out ecode, GetOrgFeatureInfo(), GetVersionInfo());
             }
             finally
             {
@@ -164,7 +163,7 @@ namespace TelriNia.Xrm.PowerPack.Registration
             try
             {
                 inst = CreateRegisterClient(null);
-                strLicenseKey = inst.GetLicenseKey(ofinfo, GetVersionInfo(), UserCount.GetEncryptedCount(ofinfo, m_svcSys), out ecode);
+                strLicenseKey = inst.GetLicenseKey(out ecode, ofinfo, GetVersionInfo(), UserCount.GetEncryptedCount(ofinfo, m_svcSys));
             }
             finally
             {
