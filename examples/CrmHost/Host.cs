@@ -84,7 +84,7 @@ namespace CrmHost
                 if (stage == 40) CoreOperation(service, pluginContext, message, target, query);
                 var plugin = CreatePlugin(step);
                 var recorder = new RecordingService(service, tables);
-                plugin.Execute(new ServiceProvider(pluginContext, tracing, recorder));
+                plugin.Execute(new ServiceProvider(pluginContext, tracing, recorder, ctx));
                 if (stage < 40) CoreOperation(service, pluginContext, message, target, query);
 
                 var outputs = new JsonObject();

@@ -18,12 +18,14 @@ namespace CrmHost
         readonly IPluginExecutionContext context;
         readonly ITracingService tracing;
         readonly IOrganizationService service;
+        readonly IXrmFakedContext organization;
 
-        public ServiceProvider(IPluginExecutionContext context, ITracingService tracing, IOrganizationService service)
+        public ServiceProvider(IPluginExecutionContext context, ITracingService tracing, IOrganizationService service, IXrmFakedContext organization)
         {
             this.context = context;
             this.tracing = tracing;
             this.service = service;
+            this.organization = organization;
         }
 
         public object GetService(Type serviceType)
@@ -34,7 +36,13 @@ namespace CrmHost
             return null;
         }
 
-        public IOrganizationService CreateOrganizationService(Guid? userId) => service;
+        // CRM runs a service made for a user as that user and answers its eq-userid conditions (e.g. on usersettings) with that user's id;
+        // the in-memory organization runs as the user of the service made last
+        public IOrganizationService CreateOrganizationService(Guid? userId)
+        {
+            if (userId != null) organization.CallerProperties.CallerId = new EntityReference("systemuser", userId.Value);
+            return service;
+        }
     }
 
     /// <summary>The organization service of the plug-in: notes each table it writes to, so that the host can print what changed.</summary>

@@ -526,7 +526,7 @@ namespace TelriNia.Xrm.PowerPack.BeltaBex.RegistrationExtension.WELRIVIAEventGri
                         actEnt["popz_displayorder"] = act.DisplayOrder;
 
                         Guid isCreated = serviceCnx.Create(actEnt);
-                        return isCreated.ToString();
+                        if (_newRecordID == "") _newRecordID = isCreated.ToString();
                     }
                     
                 }
@@ -536,7 +536,7 @@ namespace TelriNia.Xrm.PowerPack.BeltaBex.RegistrationExtension.WELRIVIAEventGri
             {
                 throw;
             }
-            return "";
+            return _newRecordID;
         }
 
         private void deleteActivities(IServiceProvider pvdr, string jsonstring)
@@ -973,6 +973,7 @@ namespace TelriNia.Xrm.PowerPack.BeltaBex.RegistrationExtension.WELRIVIAEventGri
                         DiscountRec = new DiscountRuleRecord();
 
                         DiscountRec.DiscountID = discount.Id;
+                        DiscountRec.EventKey = new Guid(EventKey);
                         DiscountRec.DiscountName = discount.Contains("popz_name") ? discount["popz_name"].ToString() : "";
                         DiscountRec.DiscountType = discount.Contains("popz_discounttype") ? ((OptionSetValue)discount["popz_discounttype"]).Value : 0;
                         DiscountRec.DiscountDollars = discount.Contains("popz_discountdollars") ? Convert.ToDouble(((Money)discount["popz_discountdollars"]).Value) : 0;
@@ -1152,6 +1153,7 @@ namespace TelriNia.Xrm.PowerPack.BeltaBex.RegistrationExtension.WELRIVIAEventGri
                     {
                         PromoRec = new PromoCodeRecord();
                         PromoRec.PromoCodeID = promo.Id;
+                        PromoRec.EventKey = new Guid(EventKey);
                         PromoRec.PromoName = promo.Contains("popz_name") ? promo["popz_name"].ToString() : "";
                         if (promo.Contains("popz_expiredate"))
                             PromoRec.ExpireDate = GetTimeZoneDate(pvdr, UserId, promo["popz_expiredate"].ToString()).ToString();
