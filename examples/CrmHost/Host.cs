@@ -34,6 +34,7 @@ namespace CrmHost
             var ctx = (XrmFakedContext)XrmFakedContextFactory.New(FakeXrmEasyLicense.RPL_1_5);
             ctx.AddFakeMessageExecutor<AssociateEntitiesRequest>(new AssociateEntitiesExecutor());
             ctx.AddFakeMessageExecutor<DisassociateEntitiesRequest>(new DisassociateEntitiesExecutor());
+            ctx.AddFakeMessageExecutor<AddListMembersListRequest>(new FakeXrmEasy.FakeMessageExecutors.AddListMembersListRequestExecutor());
             foreach (var r in scenario["relationships"]?.AsArray() ?? new JsonArray())
                 ctx.AddRelationship((string)r["name"], new XrmFakedRelationship((string)r["name"], (string)r["attribute1"], (string)r["attribute2"], (string)r["entity1"], (string)r["entity2"]));
             var metadata = (scenario["metadata"]?.AsArray() ?? new JsonArray()).Select(ReadMetadata).ToList();
@@ -83,7 +84,7 @@ namespace CrmHost
                 // the core operation runs between the pre-operation (10, 20) and post-operation (40) stages
                 if (stage == 40) CoreOperation(service, pluginContext, message, target, query);
                 var plugin = CreatePlugin(step);
-                var recorder = new RecordingService(service, tables);
+                var recorder = new RecordingService(service, tables, metadata);
                 plugin.Execute(new ServiceProvider(pluginContext, tracing, recorder));
                 if (stage < 40) CoreOperation(service, pluginContext, message, target, query);
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.ServiceModel;
+using System.Xml.Linq;
 using FakeXrmEasy.Abstractions;
 using FakeXrmEasy.Abstractions.FakeMessageExecutors;
 using Microsoft.Crm.Sdk.Messages;
@@ -37,23 +38,26 @@ namespace CrmHost
         public IOrganizationService CreateOrganizationService(Guid? userId) => service;
     }
 
-    /// <summary>The organization service of the plug-in: notes each table it writes to, so that the host can print what changed.</summary>
+    /// <summary>The organization service of the plug-in: notes each table it writes to, so that the host can print what changed,
+    /// and hands on a query as CRM reads it.</summary>
     class RecordingService : IOrganizationService
     {
         readonly IOrganizationService inner;
         readonly HashSet<string> tables;
+        readonly HashSet<(string, string)> lookups;
 
-        public RecordingService(IOrganizationService inner, HashSet<string> tables)
+        public RecordingService(IOrganizationService inner, HashSet<string> tables, IEnumerable<EntityMetadata> metadata)
         {
             this.inner = inner;
             this.tables = tables;
+            lookups = new HashSet<(string, string)>(metadata.SelectMany(e => e.Attributes.OfType<LookupAttributeMetadata>().Select(a => (e.LogicalName, a.LogicalName))));
         }
 
         public Guid Create(Entity entity) { tables.Add(entity.LogicalName); return inner.Create(entity); }
         public Entity Retrieve(string entityName, Guid id, ColumnSet columnSet) => inner.Retrieve(entityName, id, columnSet);
         public void Update(Entity entity) { tables.Add(entity.LogicalName); inner.Update(entity); }
         public void Delete(string entityName, Guid id) { tables.Add(entityName); inner.Delete(entityName, id); }
-        public EntityCollection RetrieveMultiple(QueryBase query) => inner.RetrieveMultiple(query);
+        public EntityCollection RetrieveMultiple(QueryBase query) => inner.RetrieveMultiple(AsCrm(query));
         public void Associate(string entityName, Guid entityId, Relationship relationship, EntityReferenceCollection relatedEntities) => inner.Associate(entityName, entityId, relationship, relatedEntities);
         public void Disassociate(string entityName, Guid entityId, Relationship relationship, EntityReferenceCollection relatedEntities) => inner.Disassociate(entityName, entityId, relationship, relatedEntities);
 
@@ -61,7 +65,29 @@ namespace CrmHost
         {
             if (request.Parameters.TryGetValue("Target", out var target) && target is Entity entity) tables.Add(entity.LogicalName);
             if (request.Parameters.TryGetValue("Target", out target) && target is EntityReference reference) tables.Add(reference.LogicalName);
+            if (request is RetrieveMultipleRequest retrieve) retrieve.Query = AsCrm(retrieve.Query);
             return inner.Execute(request);
+        }
+
+        // CRM takes the value of a condition on a lookup (of the scenario's metadata) as a Guid string too, refuses an 'in' condition
+        // without values and joins the sibling filters of an entity with 'and'; the in-memory organization does none of these
+        QueryBase AsCrm(QueryBase query)
+        {
+            if (query is QueryExpression expression)
+                foreach (var c in expression.Criteria.Conditions.Where(c => lookups.Contains((expression.EntityName, c.AttributeName))))
+                    for (int i = 0; i < c.Values.Count; i++)
+                        if (c.Values[i] is string s && Guid.TryParse(s, out var id)) c.Values[i] = id;
+            if (!(query is FetchExpression fetch)) return query;
+            var doc = XDocument.Parse(fetch.Query);
+            if (doc.Descendants("condition").Any(c => (string)c.Attribute("operator") == "in" && !c.Elements("value").Any()))
+                throw new FaultException<OrganizationServiceFault>(new OrganizationServiceFault { Message = "The value passed for ConditionOperator.In is empty" }, "The value passed for ConditionOperator.In is empty");
+            foreach (var parent in doc.Descendants().Where(e => e.Name != "filter" && e.Elements("filter").Count() > 1).ToList())
+            {
+                var filters = parent.Elements("filter").ToList();
+                filters.Remove();
+                parent.Add(new XElement("filter", new XAttribute("type", "and"), filters));
+            }
+            return new FetchExpression(doc.ToString(SaveOptions.DisableFormatting));
         }
     }
 

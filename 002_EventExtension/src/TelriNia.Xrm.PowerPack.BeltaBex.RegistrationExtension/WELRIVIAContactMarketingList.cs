@@ -248,6 +248,7 @@ namespace TelriNia.Xrm.PowerPack.BeltaBex.RegistrationExtension.WELRIVIAContactM
             {
                 dictioActivityList = RetrieveActivityList(EventId, service);
             }
+            if (!dictioActivityList.Keys.Any(k => k != Guid.Empty)) return dictioquestionList;
 
             string fetchXMLForActivity = @"<fetch version='1.0' output-format='xml-platform' mapping='logical' distinct='true'>
                                               <entity name='popz_activityquestion'>
@@ -457,7 +458,7 @@ namespace TelriNia.Xrm.PowerPack.BeltaBex.RegistrationExtension.WELRIVIAContactM
                 {
                     fetchSkpp += @"  <filter type='and'>";
                     
-                    if (!string.IsNullOrWhiteSpace(QuesOperator))
+                    if (QuesOperator.Contains("like"))
                         fetchSkpp += @"  <condition attribute='popz_answer' operator='" + SecurityElement.Escape(QuesOperator) + "' value='%" + SecurityElement.Escape(Answer) + "%' />";
                     else
                         fetchSkpp += @"  <condition attribute='popz_answer' operator='" + SecurityElement.Escape(QuesOperator) + "' value='" + SecurityElement.Escape(Answer) + @"' />";
