@@ -34,6 +34,7 @@ namespace CrmHost
             var ctx = (XrmFakedContext)XrmFakedContextFactory.New(FakeXrmEasyLicense.RPL_1_5);
             ctx.AddFakeMessageExecutor<AssociateEntitiesRequest>(new AssociateEntitiesExecutor());
             ctx.AddFakeMessageExecutor<DisassociateEntitiesRequest>(new DisassociateEntitiesExecutor());
+            ctx.AddFakeMessageExecutor<RetrieveVersionRequest>(new RetrieveVersionExecutor());
             ctx.AddFakeMessageExecutor<AddListMembersListRequest>(new FakeXrmEasy.FakeMessageExecutors.AddListMembersListRequestExecutor());
             foreach (var r in scenario["relationships"]?.AsArray() ?? new JsonArray())
                 ctx.AddRelationship((string)r["name"], new XrmFakedRelationship((string)r["name"], (string)r["attribute1"], (string)r["attribute2"], (string)r["entity1"], (string)r["entity2"]));
@@ -58,8 +59,8 @@ namespace CrmHost
                 Mode = 0,
                 Depth = 1,
                 UserId = scenario["userId"] != null ? Guid.Parse((string)scenario["userId"]) : new Guid("11111111-1111-1111-1111-111111111111"),
-                OrganizationName = "host",
-                OrganizationId = Guid.NewGuid(),
+                OrganizationName = (string)scenario["organizationName"] ?? "host",
+                OrganizationId = scenario["organizationId"] != null ? Guid.Parse((string)scenario["organizationId"]) : new Guid("99999999-9999-9999-9999-999999999999"),
                 InputParameters = new ParameterCollection(),
                 OutputParameters = new ParameterCollection(),
                 PreEntityImages = new EntityImageCollection(),

@@ -155,4 +155,18 @@ namespace CrmHost
             return response;
         }
     }
+
+    /// <summary>RetrieveVersion: the version of the organization's CRM.</summary>
+    class RetrieveVersionExecutor : IFakeMessageExecutor
+    {
+        public bool CanExecute(OrganizationRequest request) => request is RetrieveVersionRequest;
+        public Type GetResponsibleRequestType() => typeof(RetrieveVersionRequest);
+
+        public OrganizationResponse Execute(OrganizationRequest request, IXrmFakedContext ctx)
+        {
+            var response = new RetrieveVersionResponse();
+            response.Results["Version"] = "9.2.0.0";
+            return response;
+        }
+    }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text.Json;
@@ -17,6 +18,22 @@ namespace Enterprise.Tests
             var output = new StringWriter();
             CrmHost.Host.Run(scenario.ToJsonString(), output);
             return JsonNode.Parse(output.ToString());
+        }
+
+        /// <summary>Runs the host as its own process, which trusts the certificates of the given file (SSL_CERT_FILE) and no others.</summary>
+        public static JsonNode RunTrusting(string trustFile, JsonNode scenario)
+        {
+            var file = Path.GetTempFileName();
+            File.WriteAllText(file, scenario.ToJsonString());
+            var start = new ProcessStartInfo("dotnet") { RedirectStandardOutput = true };
+            start.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, "CrmHost.dll"));
+            start.ArgumentList.Add(file);
+            start.Environment["SSL_CERT_FILE"] = trustFile;
+            using var process = Process.Start(start);
+            var output = process.StandardOutput.ReadToEnd();
+            process.WaitForExit();
+            File.Delete(file);
+            return JsonNode.Parse(output);
         }
 
         public static JsonNode Run(string name, Action<JsonNode> edit = null)

@@ -34,7 +34,7 @@ namespace TelriNia.Xrm.PowerPack
             try
             {
                 if ((40 == context.Stage) && 
-                    context.MessageName.Equals("Retrieve", StringComparison.InvariantCultureIgnoreCase) &&
+                    context.MessageName.Equals("RetrieveMultiple", StringComparison.InvariantCultureIgnoreCase) &&
                     context.PrimaryEntityName.Equals(configurationEntity.EntityName, StringComparison.InvariantCultureIgnoreCase) &&
                     context.InputParameters.Contains("Query"))
                 {

@@ -279,21 +279,6 @@ public class RegistrationClient : ClientBase<IRegistration>, IRegistration
     {
     }
 
-    public RegistrationClient(string endpointConfigurationName)
-        : base(endpointConfigurationName)
-    {
-    }
-
-    public RegistrationClient(string endpointConfigurationName, string remoteAddress)
-        : base(endpointConfigurationName, remoteAddress)
-    {
-    }
-
-    public RegistrationClient(string endpointConfigurationName, EndpointAddress remoteAddress)
-        : base(endpointConfigurationName, remoteAddress)
-    {
-    }
-
     public RegistrationClient(System.ServiceModel.Channels.Binding binding, EndpointAddress remoteAddress)
         : base(binding, remoteAddress)
     {
