@@ -47,6 +47,7 @@ namespace CrmHost
             var service = ctx.GetOrganizationService();
             var tables = new HashSet<string>(records.Select(e => e.LogicalName).Append((string)step["entity"]));
             tables.UnionWith(ctx.Relationships.Select(r => r.IntersectEntity));
+            if (scenario["request"]["target"] != null) tables.Add((string)scenario["request"]["target"]["entity"]);
             var before = Snapshot(ctx, tables);
 
             string message = (string)step["message"];
@@ -75,6 +76,9 @@ namespace CrmHost
                 pluginContext.InputParameters["Target"] = target;
                 pluginContext.PrimaryEntityId = target.Id;
             }
+            // the pre-image a step names: the stored record as it is before the operation
+            if (step["image"] != null && message == "Update")
+                pluginContext.PreEntityImages[(string)step["image"]] = service.Retrieve(target.LogicalName, target.Id, new ColumnSet(true));
             QueryExpression query = request["query"] != null ? ReadQuery(request["query"]) : null;
             if (query != null) pluginContext.InputParameters["Query"] = query;
 

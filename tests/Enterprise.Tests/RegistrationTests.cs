@@ -140,3 +140,53 @@ namespace Enterprise.Tests
         }
     }
 }
+
+namespace Enterprise.Tests
+{
+    /// <summary>008's SyncData: the licence check before anything is sent to the event web service, and the entities it mirrors.</summary>
+    public class SyncDataTests : IClassFixture<RegistrationServerFixture>
+    {
+        readonly RegistrationServerFixture server;
+
+        public SyncDataTests(RegistrationServerFixture server) => this.server = server;
+
+        static JsonNode Scenario(string address, Action<JsonNode> edit = null)
+        {
+            var scenario = Enterprise.Tests.Scenario.Load("sync-data.json");
+            scenario["override"]["unsecure"] = address + "/RegistrationService.svc";
+            edit?.Invoke(scenario);
+            return scenario;
+        }
+
+        [Fact]
+        public void ACreateIsRefusedByTheLicenceCheckAndSendsNothing()
+        {
+            var result = Enterprise.Tests.Scenario.RunTrusting(server.TrustFile, Scenario(server.Address));
+
+            Assert.Equal("This organization holds no VelnoTix licence (Unregistered): nothing is sent to the event web service.", (string)result["error"]["message"]);
+            Assert.Null(result["changes"]);
+        }
+
+        [Fact]
+        public void WithNoRegistrationServerAnUpdateIsRefused()
+        {
+            var result = Enterprise.Tests.Scenario.Run(Scenario("https://127.0.0.1:9", s =>
+            {
+                s["step"] = "SyncData: Update of ca_eventactivity";
+                s["request"]["target"] = JsonNode.Parse("""{ "entity": "ca_eventactivity", "id": "0f100000-0000-0000-0000-000000000001", "attributes": { "ca_name": "Half marathon (21 km)" } }""");
+            }));
+
+            Assert.StartsWith("The VelnoTix licence of this organization could not be verified: ", (string)result["error"]["message"]);
+        }
+
+        [Fact]
+        public void AnEntityItDoesNotMirrorIsLeftAlone()
+        {
+            var result = Enterprise.Tests.Scenario.Run(Scenario("https://127.0.0.1:9", s =>
+                s["request"]["target"] = JsonNode.Parse("""{ "entity": "contact", "attributes": { "fullname": "Ada Lovelace" } }""")));
+
+            Assert.Null(result["error"]);
+            Assert.Equal("contact", (string)Assert.Single(result["changes"].AsArray())["entity"]);
+        }
+    }
+}

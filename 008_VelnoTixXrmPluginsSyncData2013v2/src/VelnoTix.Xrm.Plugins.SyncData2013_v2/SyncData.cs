@@ -40,6 +40,8 @@ namespace VelnoTix.Xrm.Plugins.SyncDataV2
             tracingService.Trace(entity.LogicalName);
 
             if (entity.LogicalName != "ca_waiver" &&
+                    entity.LogicalName != "ca_promocode" &&
+                    entity.LogicalName != "ca_order" &&
                     entity.LogicalName != "ca_eventcontent" &&
                     entity.LogicalName != "ca_onlineevent" &&
                     entity.LogicalName != "ca_activity_discounts" &&
@@ -47,7 +49,7 @@ namespace VelnoTix.Xrm.Plugins.SyncDataV2
                     entity.LogicalName != "ca_eventactivity" &&
                     entity.LogicalName != "ca_activity_question" &&
                     entity.LogicalName != "ca_customevent" &&
-                    entity.LogicalName != "ca_questiontemplate" &&
+                    entity.LogicalName != "ca_questiontemplate" ||
                     (localContext.MessageName != "Create" && localContext.MessageName != "Update"
                 ))
             {

@@ -30,6 +30,7 @@ namespace VelnoTix.Xrm.Plugins.SyncDataV2 {
         /// <param name="secure">secure text.</param>
         public SyncData(string unsecure, string secure)
         {
+            this.unsecureConfig = unsecure;
             // Check for secret key passed to constructor
             if (!string.IsNullOrWhiteSpace(secure))
             {
