@@ -6,8 +6,6 @@ using System.ServiceModel;
 
 namespace VelnoTix.Xrm.MineRia.Wcf {
 
-    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [DebuggerStepThroughAttribute()]
     public partial class EventRegistrationClient : ClientBase<IEventRegistration>, IEventRegistration {
 
         private Object[] OnEndGetDomainPORegistration(IAsyncResult result) {

@@ -3,8 +3,6 @@ namespace VelnoTix.Xrm.MineRia.Wcf {
     /// <summary>
     /// Client Wrapper
     /// </summary>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class EventRegistrationClient : System.ServiceModel.ClientBase<IEventRegistration>, IEventRegistration {
         /// <summary>
         /// Async Wrapper

@@ -1,6 +1,4 @@
 namespace VelnoTix.Xrm.MineRia.Wcf {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class EventRegistrationClient : System.ServiceModel.ClientBase<IEventRegistration>, IEventRegistration {
         
         private System.IAsyncResult OnBeginReterieveEventAdds(object[] inValues, System.AsyncCallback callback, object asyncState) {

@@ -4,8 +4,6 @@ namespace VelnoTix.Xrm.MineRia.Wcf {
     using System.Xml.Serialization;
     using System.Xml.Schema;
     using System.ComponentModel;
-    using System.Windows;
-    using System.Windows.Controls;
     using System.ServiceModel;
     
     

@@ -2,8 +2,6 @@ namespace VelnoTix.Xrm.MineRia.Wcf {
     using System;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class EventRegistrationClient : System.ServiceModel.ClientBase<VelnoTix.Xrm.MineRia.Wcf.IEventRegistration>, VelnoTix.Xrm.MineRia.Wcf.IEventRegistration {
         
         private System.IAsyncResult OnBeginSaveEmailBlast(object[] inValues, System.AsyncCallback callback, object asyncState) {
@@ -30,18 +28,18 @@ namespace VelnoTix.Xrm.MineRia.Wcf {
         }
         
         public void SaveEmailBlastAsync(System.Collections.ObjectModel.ObservableCollection<int> Users, VelnoTix.Xrm.MineRia.Wcf.EmailModel EmailInfo, object userState) {
-            if ((this.onBeginSaveEmailBlast == null)) {
-                this.onBeginSaveEmailBlast = new BeginOperationDelegate(this.OnBeginSaveEmailBlast);
+            if ((this.onBeginSaveEmailBlastDelegate == null)) {
+                this.onBeginSaveEmailBlastDelegate = new BeginOperationDelegate(this.OnBeginSaveEmailBlast);
             }
-            if ((this.onEndSaveEmailBlast == null)) {
-                this.onEndSaveEmailBlast = new EndOperationDelegate(this.OnEndSaveEmailBlast);
+            if ((this.onEndSaveEmailBlastDelegate == null)) {
+                this.onEndSaveEmailBlastDelegate = new EndOperationDelegate(this.OnEndSaveEmailBlast);
             }
-            if ((this.onSaveEmailBlastCompleted == null)) {
-                this.onSaveEmailBlastCompleted = new System.Threading.SendOrPostCallback(this.OnSaveEmailBlastCompleted);
+            if ((this.onSaveEmailBlastCompletedDelegate == null)) {
+                this.onSaveEmailBlastCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSaveEmailBlastCompleted);
             }
-            base.InvokeAsync(this.onBeginSaveEmailBlast, new object[] {
+            base.InvokeAsync(this.onBeginSaveEmailBlastDelegate, new object[] {
                         Users,
-                        EmailInfo}, this.onEndSaveEmailBlast, this.onSaveEmailBlastCompleted, userState);
+                        EmailInfo}, this.onEndSaveEmailBlastDelegate, this.onSaveEmailBlastCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -82,22 +80,22 @@ namespace VelnoTix.Xrm.MineRia.Wcf {
         }
         
         public void SearchOrderAsync(string FirstName, string Lastname, string Email, System.Collections.ObjectModel.ObservableCollection<int> DomainKeys, string StartDate, string EndDate, object userState) {
-            if ((this.onBeginSearchOrder == null)) {
-                this.onBeginSearchOrder = new BeginOperationDelegate(this.OnBeginSearchOrder);
+            if ((this.onBeginSearchOrderDelegate == null)) {
+                this.onBeginSearchOrderDelegate = new BeginOperationDelegate(this.OnBeginSearchOrder);
             }
-            if ((this.onEndSearchOrder == null)) {
-                this.onEndSearchOrder = new EndOperationDelegate(this.OnEndSearchOrder);
+            if ((this.onEndSearchOrderDelegate == null)) {
+                this.onEndSearchOrderDelegate = new EndOperationDelegate(this.OnEndSearchOrder);
             }
-            if ((this.onSearchOrderCompleted == null)) {
-                this.onSearchOrderCompleted = new System.Threading.SendOrPostCallback(this.OnSearchOrderCompleted);
+            if ((this.onSearchOrderCompletedDelegate == null)) {
+                this.onSearchOrderCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSearchOrderCompleted);
             }
-            base.InvokeAsync(this.onBeginSearchOrder, new object[] {
+            base.InvokeAsync(this.onBeginSearchOrderDelegate, new object[] {
                         FirstName,
                         Lastname,
                         Email,
                         DomainKeys,
                         StartDate,
-                        EndDate}, this.onEndSearchOrder, this.onSearchOrderCompleted, userState);
+                        EndDate}, this.onEndSearchOrderDelegate, this.onSearchOrderCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -134,18 +132,18 @@ namespace VelnoTix.Xrm.MineRia.Wcf {
         }
         
         public void CopyActivitiesAsync(int EventKey, int ActivityModelKey, object userState) {
-            if ((this.onBeginCopyActivities == null)) {
-                this.onBeginCopyActivities = new BeginOperationDelegate(this.OnBeginCopyActivities);
+            if ((this.onBeginCopyActivitiesDelegate == null)) {
+                this.onBeginCopyActivitiesDelegate = new BeginOperationDelegate(this.OnBeginCopyActivities);
             }
-            if ((this.onEndCopyActivities == null)) {
-                this.onEndCopyActivities = new EndOperationDelegate(this.OnEndCopyActivities);
+            if ((this.onEndCopyActivitiesDelegate == null)) {
+                this.onEndCopyActivitiesDelegate = new EndOperationDelegate(this.OnEndCopyActivities);
             }
-            if ((this.onCopyActivitiesCompleted == null)) {
-                this.onCopyActivitiesCompleted = new System.Threading.SendOrPostCallback(this.OnCopyActivitiesCompleted);
+            if ((this.onCopyActivitiesCompletedDelegate == null)) {
+                this.onCopyActivitiesCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCopyActivitiesCompleted);
             }
-            base.InvokeAsync(this.onBeginCopyActivities, new object[] {
+            base.InvokeAsync(this.onBeginCopyActivitiesDelegate, new object[] {
                         EventKey,
-                        ActivityModelKey}, this.onEndCopyActivities, this.onCopyActivitiesCompleted, userState);
+                        ActivityModelKey}, this.onEndCopyActivitiesDelegate, this.onCopyActivitiesCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -182,18 +180,18 @@ namespace VelnoTix.Xrm.MineRia.Wcf {
         }
         
         public void DeleteEventDescriptionAsync(int EventKey, int EventDesciptionKey, object userState) {
-            if ((this.onBeginDeleteEventDescription == null)) {
-                this.onBeginDeleteEventDescription = new BeginOperationDelegate(this.OnBeginDeleteEventDescription);
+            if ((this.onBeginDeleteEventDescriptionDelegate == null)) {
+                this.onBeginDeleteEventDescriptionDelegate = new BeginOperationDelegate(this.OnBeginDeleteEventDescription);
             }
-            if ((this.onEndDeleteEventDescription == null)) {
-                this.onEndDeleteEventDescription = new EndOperationDelegate(this.OnEndDeleteEventDescription);
+            if ((this.onEndDeleteEventDescriptionDelegate == null)) {
+                this.onEndDeleteEventDescriptionDelegate = new EndOperationDelegate(this.OnEndDeleteEventDescription);
             }
-            if ((this.onDeleteEventDescriptionCompleted == null)) {
-                this.onDeleteEventDescriptionCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteEventDescriptionCompleted);
+            if ((this.onDeleteEventDescriptionCompletedDelegate == null)) {
+                this.onDeleteEventDescriptionCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnDeleteEventDescriptionCompleted);
             }
-            base.InvokeAsync(this.onBeginDeleteEventDescription, new object[] {
+            base.InvokeAsync(this.onBeginDeleteEventDescriptionDelegate, new object[] {
                         EventKey,
-                        EventDesciptionKey}, this.onEndDeleteEventDescription, this.onDeleteEventDescriptionCompleted, userState);
+                        EventDesciptionKey}, this.onEndDeleteEventDescriptionDelegate, this.onDeleteEventDescriptionCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -229,17 +227,17 @@ namespace VelnoTix.Xrm.MineRia.Wcf {
         }
         
         public void SaveEventAddOnsAsync(VelnoTix.Xrm.MineRia.Wcf.AddonModel Addon, object userState) {
-            if ((this.onBeginSaveEventAddOns == null)) {
-                this.onBeginSaveEventAddOns = new BeginOperationDelegate(this.OnBeginSaveEventAddOns);
+            if ((this.onBeginSaveEventAddOnsDelegate == null)) {
+                this.onBeginSaveEventAddOnsDelegate = new BeginOperationDelegate(this.OnBeginSaveEventAddOns);
             }
-            if ((this.onEndSaveEventAddOns == null)) {
-                this.onEndSaveEventAddOns = new EndOperationDelegate(this.OnEndSaveEventAddOns);
+            if ((this.onEndSaveEventAddOnsDelegate == null)) {
+                this.onEndSaveEventAddOnsDelegate = new EndOperationDelegate(this.OnEndSaveEventAddOns);
             }
-            if ((this.onSaveEventAddOnsCompleted == null)) {
-                this.onSaveEventAddOnsCompleted = new System.Threading.SendOrPostCallback(this.OnSaveEventAddOnsCompleted);
+            if ((this.onSaveEventAddOnsCompletedDelegate == null)) {
+                this.onSaveEventAddOnsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSaveEventAddOnsCompleted);
             }
-            base.InvokeAsync(this.onBeginSaveEventAddOns, new object[] {
-                        Addon}, this.onEndSaveEventAddOns, this.onSaveEventAddOnsCompleted, userState);
+            base.InvokeAsync(this.onBeginSaveEventAddOnsDelegate, new object[] {
+                        Addon}, this.onEndSaveEventAddOnsDelegate, this.onSaveEventAddOnsCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -276,18 +274,18 @@ namespace VelnoTix.Xrm.MineRia.Wcf {
         }
         
         public void DeleteActivityQuestionAsync(int ActivityKey, int QuestionKey, object userState) {
-            if ((this.onBeginDeleteActivityQuestion == null)) {
-                this.onBeginDeleteActivityQuestion = new BeginOperationDelegate(this.OnBeginDeleteActivityQuestion);
+            if ((this.onBeginDeleteActivityQuestionDelegate == null)) {
+                this.onBeginDeleteActivityQuestionDelegate = new BeginOperationDelegate(this.OnBeginDeleteActivityQuestion);
             }
-            if ((this.onEndDeleteActivityQuestion == null)) {
-                this.onEndDeleteActivityQuestion = new EndOperationDelegate(this.OnEndDeleteActivityQuestion);
+            if ((this.onEndDeleteActivityQuestionDelegate == null)) {
+                this.onEndDeleteActivityQuestionDelegate = new EndOperationDelegate(this.OnEndDeleteActivityQuestion);
             }
-            if ((this.onDeleteActivityQuestionCompleted == null)) {
-                this.onDeleteActivityQuestionCompleted = new System.Threading.SendOrPostCallback(this.OnDeleteActivityQuestionCompleted);
+            if ((this.onDeleteActivityQuestionCompletedDelegate == null)) {
+                this.onDeleteActivityQuestionCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnDeleteActivityQuestionCompleted);
             }
-            base.InvokeAsync(this.onBeginDeleteActivityQuestion, new object[] {
+            base.InvokeAsync(this.onBeginDeleteActivityQuestionDelegate, new object[] {
                         ActivityKey,
-                        QuestionKey}, this.onEndDeleteActivityQuestion, this.onDeleteActivityQuestionCompleted, userState);
+                        QuestionKey}, this.onEndDeleteActivityQuestionDelegate, this.onDeleteActivityQuestionCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

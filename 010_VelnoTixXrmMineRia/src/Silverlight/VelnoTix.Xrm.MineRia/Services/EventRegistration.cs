@@ -2,8 +2,6 @@ namespace VelnoTix.Xrm.MineRia.Wcf {
     using System;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class EventRegistrationClient : System.ServiceModel.ClientBase<IEventRegistration>, IEventRegistration {
         private System.ServiceModel.ClientBase<IEventRegistration>.BeginOperationDelegate onBeginSaveBrainTreeGatewayDelegate;
         

@@ -1,17 +1,17 @@
 namespace VelnoTix.Xrm.MineRia.Wcf {
     public partial class EventRegistrationClient : System.ServiceModel.ClientBase<VelnoTix.Xrm.MineRia.Wcf.IEventRegistration>, VelnoTix.Xrm.MineRia.Wcf.IEventRegistration {
         public void ReterieveUserPasswordAsync(string email, object userState) {
-            if ((this.BeginReterieveUserPasswordDelegate == null)) {
-                this.BeginReterieveUserPasswordDelegate = new BeginOperationDelegate(this.OnBeginReterieveUserPassword);
+            if ((this.onBeginReterieveUserPasswordDelegate == null)) {
+                this.onBeginReterieveUserPasswordDelegate = new BeginOperationDelegate(this.OnBeginReterieveUserPassword);
             }
-            if ((this.EndReterieveUserPasswordDelegate == null)) {
-                this.EndReterieveUserPasswordDelegate = new EndOperationDelegate(this.OnEndReterieveUserPassword);
+            if ((this.onEndReterieveUserPasswordDelegate == null)) {
+                this.onEndReterieveUserPasswordDelegate = new EndOperationDelegate(this.OnEndReterieveUserPassword);
             }
-            if ((this.onBeginReterieveUserPasswordCompletedDelegate == null)) {
-                this.onBeginReterieveUserPasswordCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnReterieveUserPasswordCompleted);
+            if ((this.onReterieveUserPasswordCompletedDelegate == null)) {
+                this.onReterieveUserPasswordCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnReterieveUserPasswordCompleted);
             }
-            base.InvokeAsync(this.BeginReterieveUserPasswordDelegate, new object[] {
-                        email}, this.EndReterieveUserPasswordDelegate, this.onBeginReterieveUserPasswordCompletedDelegate, userState);
+            base.InvokeAsync(this.onBeginReterieveUserPasswordDelegate, new object[] {
+                        email}, this.onEndReterieveUserPasswordDelegate, this.onReterieveUserPasswordCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -50,20 +50,20 @@ namespace VelnoTix.Xrm.MineRia.Wcf {
         }
         
         public void ValidateUSATMemeberAsync(long member_number, string last_name, System.DateTime birth_date, System.DateTime event_date, object userState) {
-            if ((this.BeginValidateUSATMemeberDelegate == null)) {
-                this.BeginValidateUSATMemeberDelegate = new BeginOperationDelegate(this.OnBeginValidateUSATMemeber);
+            if ((this.onBeginValidateUSATMemeberDelegate == null)) {
+                this.onBeginValidateUSATMemeberDelegate = new BeginOperationDelegate(this.OnBeginValidateUSATMemeber);
             }
-            if ((this.EndValidateUSATMemeberDelegate == null)) {
-                this.EndValidateUSATMemeberDelegate = new EndOperationDelegate(this.OnEndValidateUSATMemeber);
+            if ((this.onEndValidateUSATMemeberDelegate == null)) {
+                this.onEndValidateUSATMemeberDelegate = new EndOperationDelegate(this.OnEndValidateUSATMemeber);
             }
-            if ((this.onBeginValidateUSATMemeberCompletedDelegate == null)) {
-                this.onBeginValidateUSATMemeberCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnValidateUSATMemeberCompleted);
+            if ((this.onValidateUSATMemeberCompletedDelegate == null)) {
+                this.onValidateUSATMemeberCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnValidateUSATMemeberCompleted);
             }
-            base.InvokeAsync(this.BeginValidateUSATMemeberDelegate, new object[] {
+            base.InvokeAsync(this.onBeginValidateUSATMemeberDelegate, new object[] {
                         member_number,
                         last_name,
                         birth_date,
-                        event_date}, this.EndValidateUSATMemeberDelegate, this.onBeginValidateUSATMemeberCompletedDelegate, userState);
+                        event_date}, this.onEndValidateUSATMemeberDelegate, this.onValidateUSATMemeberCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -99,17 +99,17 @@ namespace VelnoTix.Xrm.MineRia.Wcf {
         }
         
         public void PromoxodeExistAsync(int event_key, object userState) {
-            if ((this.BeginPromoxodeExistDelegate == null)) {
-                this.BeginPromoxodeExistDelegate = new BeginOperationDelegate(this.OnBeginPromoxodeExist);
+            if ((this.onBeginPromoxodeExistDelegate == null)) {
+                this.onBeginPromoxodeExistDelegate = new BeginOperationDelegate(this.OnBeginPromoxodeExist);
             }
-            if ((this.EndPromoxodeExistDelegate == null)) {
-                this.EndPromoxodeExistDelegate = new EndOperationDelegate(this.OnEndPromoxodeExist);
+            if ((this.onEndPromoxodeExistDelegate == null)) {
+                this.onEndPromoxodeExistDelegate = new EndOperationDelegate(this.OnEndPromoxodeExist);
             }
-            if ((this.onBeginPromoxodeExistCompletedDelegate == null)) {
-                this.onBeginPromoxodeExistCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnPromoxodeExistCompleted);
+            if ((this.onPromoxodeExistCompletedDelegate == null)) {
+                this.onPromoxodeExistCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnPromoxodeExistCompleted);
             }
-            base.InvokeAsync(this.BeginPromoxodeExistDelegate, new object[] {
-                        event_key}, this.EndPromoxodeExistDelegate, this.onBeginPromoxodeExistCompletedDelegate, userState);
+            base.InvokeAsync(this.onBeginPromoxodeExistDelegate, new object[] {
+                        event_key}, this.onEndPromoxodeExistDelegate, this.onPromoxodeExistCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -147,19 +147,19 @@ namespace VelnoTix.Xrm.MineRia.Wcf {
         }
         
         public void AmIRegisteredAsync(int eventKey, string lastname, string firstname, object userState) {
-            if ((this.BeginAmIRegisteredDelegate == null)) {
-                this.BeginAmIRegisteredDelegate = new BeginOperationDelegate(this.OnBeginAmIRegistered);
+            if ((this.onBeginAmIRegisteredDelegate == null)) {
+                this.onBeginAmIRegisteredDelegate = new BeginOperationDelegate(this.OnBeginAmIRegistered);
             }
-            if ((this.EndAmIRegisteredDelegate == null)) {
-                this.EndAmIRegisteredDelegate = new EndOperationDelegate(this.OnEndAmIRegistered);
+            if ((this.onEndAmIRegisteredDelegate == null)) {
+                this.onEndAmIRegisteredDelegate = new EndOperationDelegate(this.OnEndAmIRegistered);
             }
-            if ((this.onBeginAmIRegisteredCompletedDelegate == null)) {
-                this.onBeginAmIRegisteredCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnAmIRegisteredCompleted);
+            if ((this.onAmIRegisteredCompletedDelegate == null)) {
+                this.onAmIRegisteredCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnAmIRegisteredCompleted);
             }
-            base.InvokeAsync(this.BeginAmIRegisteredDelegate, new object[] {
+            base.InvokeAsync(this.onBeginAmIRegisteredDelegate, new object[] {
                         eventKey,
                         lastname,
-                        firstname}, this.EndAmIRegisteredDelegate, this.onBeginAmIRegisteredCompletedDelegate, userState);
+                        firstname}, this.onEndAmIRegisteredDelegate, this.onAmIRegisteredCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -196,18 +196,18 @@ namespace VelnoTix.Xrm.MineRia.Wcf {
         }
         
         public void GetPayPalCredentialsAsync(int DomainKey, string Envirnoment, object userState) {
-            if ((this.BeginGetPayPalCredentialsDelegate == null)) {
-                this.BeginGetPayPalCredentialsDelegate = new BeginOperationDelegate(this.OnBeginGetPayPalCredentials);
+            if ((this.onBeginGetPayPalCredentialsDelegate == null)) {
+                this.onBeginGetPayPalCredentialsDelegate = new BeginOperationDelegate(this.OnBeginGetPayPalCredentials);
             }
-            if ((this.EndGetPayPalCredentialsDelegate == null)) {
-                this.EndGetPayPalCredentialsDelegate = new EndOperationDelegate(this.OnEndGetPayPalCredentials);
+            if ((this.onEndGetPayPalCredentialsDelegate == null)) {
+                this.onEndGetPayPalCredentialsDelegate = new EndOperationDelegate(this.OnEndGetPayPalCredentials);
             }
-            if ((this.onBeginGetPayPalCredentialsCompletedDelegate == null)) {
-                this.onBeginGetPayPalCredentialsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetPayPalCredentialsCompleted);
+            if ((this.onGetPayPalCredentialsCompletedDelegate == null)) {
+                this.onGetPayPalCredentialsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetPayPalCredentialsCompleted);
             }
-            base.InvokeAsync(this.BeginGetPayPalCredentialsDelegate, new object[] {
+            base.InvokeAsync(this.onBeginGetPayPalCredentialsDelegate, new object[] {
                         DomainKey,
-                        Envirnoment}, this.EndGetPayPalCredentialsDelegate, this.onBeginGetPayPalCredentialsCompletedDelegate, userState);
+                        Envirnoment}, this.onEndGetPayPalCredentialsDelegate, this.onGetPayPalCredentialsCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -243,17 +243,17 @@ namespace VelnoTix.Xrm.MineRia.Wcf {
         }
         
         public void SaveEmailaFriendAsync(VelnoTix.Xrm.MineRia.Wcf.EmailaFriend emailaFriend, object userState) {
-            if ((this.BeginSaveEmailaFriendDelegate == null)) {
-                this.BeginSaveEmailaFriendDelegate = new BeginOperationDelegate(this.OnBeginSaveEmailaFriend);
+            if ((this.onBeginSaveEmailaFriendDelegate == null)) {
+                this.onBeginSaveEmailaFriendDelegate = new BeginOperationDelegate(this.OnBeginSaveEmailaFriend);
             }
-            if ((this.EndSaveEmailaFriendDelegate == null)) {
-                this.EndSaveEmailaFriendDelegate = new EndOperationDelegate(this.OnEndSaveEmailaFriend);
+            if ((this.onEndSaveEmailaFriendDelegate == null)) {
+                this.onEndSaveEmailaFriendDelegate = new EndOperationDelegate(this.OnEndSaveEmailaFriend);
             }
-            if ((this.onBeginSaveEmailaFriendCompletedDelegate == null)) {
-                this.onBeginSaveEmailaFriendCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSaveEmailaFriendCompleted);
+            if ((this.onSaveEmailaFriendCompletedDelegate == null)) {
+                this.onSaveEmailaFriendCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSaveEmailaFriendCompleted);
             }
-            base.InvokeAsync(this.BeginSaveEmailaFriendDelegate, new object[] {
-                        emailaFriend}, this.EndSaveEmailaFriendDelegate, this.onBeginSaveEmailaFriendCompletedDelegate, userState);
+            base.InvokeAsync(this.onBeginSaveEmailaFriendDelegate, new object[] {
+                        emailaFriend}, this.onEndSaveEmailaFriendDelegate, this.onSaveEmailaFriendCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -296,20 +296,20 @@ namespace VelnoTix.Xrm.MineRia.Wcf {
         }
         
         public void GetPromocodeDiscountAsync(int EventKey, string Promocode, VelnoTix.Xrm.MineRia.Wcf.PromocodeDiscount promocodeDiscount, string message, object userState) {
-            if ((this.BeginGetPromocodeDiscountDelegate == null)) {
-                this.BeginGetPromocodeDiscountDelegate = new BeginOperationDelegate(this.OnBeginGetPromocodeDiscount);
+            if ((this.onBeginGetPromocodeDiscountDelegate == null)) {
+                this.onBeginGetPromocodeDiscountDelegate = new BeginOperationDelegate(this.OnBeginGetPromocodeDiscount);
             }
-            if ((this.EndGetPromocodeDiscountDelegate == null)) {
-                this.EndGetPromocodeDiscountDelegate = new EndOperationDelegate(this.OnEndGetPromocodeDiscount);
+            if ((this.onEndGetPromocodeDiscountDelegate == null)) {
+                this.onEndGetPromocodeDiscountDelegate = new EndOperationDelegate(this.OnEndGetPromocodeDiscount);
             }
-            if ((this.onBeginGetPromocodeDiscountCompletedDelegate == null)) {
-                this.onBeginGetPromocodeDiscountCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetPromocodeDiscountCompleted);
+            if ((this.onGetPromocodeDiscountCompletedDelegate == null)) {
+                this.onGetPromocodeDiscountCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetPromocodeDiscountCompleted);
             }
-            base.InvokeAsync(this.BeginGetPromocodeDiscountDelegate, new object[] {
+            base.InvokeAsync(this.onBeginGetPromocodeDiscountDelegate, new object[] {
                         EventKey,
                         Promocode,
                         promocodeDiscount,
-                        message}, this.EndGetPromocodeDiscountDelegate, this.onBeginGetPromocodeDiscountCompletedDelegate, userState);
+                        message}, this.onEndGetPromocodeDiscountDelegate, this.onGetPromocodeDiscountCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

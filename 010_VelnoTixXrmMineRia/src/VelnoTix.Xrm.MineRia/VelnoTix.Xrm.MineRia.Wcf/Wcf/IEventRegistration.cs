@@ -1,11 +1,6 @@
 namespace VelnoTix.Xrm.MineRia.Wcf {
     using System;
     using System.Diagnostics;
-    using System.Windows;
-    using System.Windows.Controls;
-    using System.Windows.Controls.Primitives;
-    using System.Windows.Ink;
-    using System.Windows.Media.Animation;
     using System.ServiceModel;
     
     

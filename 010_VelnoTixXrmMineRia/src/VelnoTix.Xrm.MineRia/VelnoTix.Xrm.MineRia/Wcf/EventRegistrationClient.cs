@@ -2,23 +2,22 @@ namespace VelnoTix.Xrm.MineRia.Wcf {
     using System;
     using System.ComponentModel;
     using System.ServiceModel;
-    using VelnoTix.Xrm.MineRia.ViewModels;
 
 
     public partial class EventRegistrationClient : System.ServiceModel.ClientBase<IEventRegistration>, IEventRegistration {
         
         public void SavePaypalGatewayAsync(PaypalModel Paypal, object userState) {
-            if ((this.BeginSavePaypalGatewayOperationDelegate == null)) {
-                this.BeginSavePaypalGatewayOperationDelegate = new BeginOperationDelegate(this.OnBeginSavePaypalGateway);
+            if ((this.onBeginSavePaypalGatewayDelegate == null)) {
+                this.onBeginSavePaypalGatewayDelegate = new BeginOperationDelegate(this.OnBeginSavePaypalGateway);
             }
-            if ((this.EndSavePaypalGatewayOperationDelegate == null)) {
-                this.EndSavePaypalGatewayOperationDelegate = new EndOperationDelegate(this.OnEndSavePaypalGateway);
+            if ((this.onEndSavePaypalGatewayDelegate == null)) {
+                this.onEndSavePaypalGatewayDelegate = new EndOperationDelegate(this.OnEndSavePaypalGateway);
             }
-            if ((this.UploadSavePaypalGatewayCompletedDelegate == null)) {
-                this.UploadSavePaypalGatewayCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSavePaypalGatewayCompleted);
+            if ((this.onSavePaypalGatewayCompletedDelegate == null)) {
+                this.onSavePaypalGatewayCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSavePaypalGatewayCompleted);
             }
-            base.InvokeAsync(this.BeginSavePaypalGatewayOperationDelegate, new object[] {
-                        Paypal}, this.EndSavePaypalGatewayOperationDelegate, this.UploadSavePaypalGatewayCompletedDelegate, userState);
+            base.InvokeAsync(this.onBeginSavePaypalGatewayDelegate, new object[] {
+                        Paypal}, this.onEndSavePaypalGatewayDelegate, this.onSavePaypalGatewayCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
@@ -60,21 +59,21 @@ namespace VelnoTix.Xrm.MineRia.Wcf {
 
         
         public void SaveAdminAccountAsync(string T, string imageUrl, AccountSetup accountSetup, string country, string message, object userState) {
-            if ((this.BeginSaveAdminAccountOperationDelegate == null)) {
-                this.BeginSaveAdminAccountOperationDelegate = new BeginOperationDelegate(this.OnBeginSaveAdminAccount);
+            if ((this.onBeginSaveAdminAccountDelegate == null)) {
+                this.onBeginSaveAdminAccountDelegate = new BeginOperationDelegate(this.OnBeginSaveAdminAccount);
             }
-            if ((this.EndSaveAdminAccountOperationDelegate == null)) {
-                this.EndSaveAdminAccountOperationDelegate = new EndOperationDelegate(this.OnEndSaveAdminAccount);
+            if ((this.onEndSaveAdminAccountDelegate == null)) {
+                this.onEndSaveAdminAccountDelegate = new EndOperationDelegate(this.OnEndSaveAdminAccount);
             }
-            if ((this.SaveAdminAccountCompletedDelegate == null)) {
-                this.SaveAdminAccountCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSaveAdminAccountCompleted);
+            if ((this.onSaveAdminAccountCompletedDelegate == null)) {
+                this.onSaveAdminAccountCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSaveAdminAccountCompleted);
             }
-            base.InvokeAsync(this.BeginSaveAdminAccountOperationDelegate, new object[] {
+            base.InvokeAsync(this.onBeginSaveAdminAccountDelegate, new object[] {
                         T,
                         imageUrl,
                         accountSetup,
                         country,
-                        message}, this.EndSaveAdminAccountOperationDelegate, this.SaveAdminAccountCompletedDelegate, userState);
+                        message}, this.onEndSaveAdminAccountDelegate, this.onSaveAdminAccountCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
@@ -113,18 +112,18 @@ namespace VelnoTix.Xrm.MineRia.Wcf {
         }
         
         public void CreateAccountSetupAsync(AccountSetup accountSetup, string message, object userState) {
-            if ((this.BeginCreateAccountSetupOperationDelegate == null)) {
-                this.BeginCreateAccountSetupOperationDelegate = new BeginOperationDelegate(this.OnBeginCreateAccountSetup);
+            if ((this.onBeginCreateAccountSetupDelegate == null)) {
+                this.onBeginCreateAccountSetupDelegate = new BeginOperationDelegate(this.OnBeginCreateAccountSetup);
             }
-            if ((this.EndCreateAccountSetupOperationDelegate == null)) {
-                this.EndCreateAccountSetupOperationDelegate = new EndOperationDelegate(this.OnEndCreateAccountSetup);
+            if ((this.onEndCreateAccountSetupDelegate == null)) {
+                this.onEndCreateAccountSetupDelegate = new EndOperationDelegate(this.OnEndCreateAccountSetup);
             }
-            if ((this.CreateAccountSetupCompletedDelegate == null)) {
-                this.CreateAccountSetupCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreateAccountSetupCompleted);
+            if ((this.onCreateAccountSetupCompletedDelegate == null)) {
+                this.onCreateAccountSetupCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCreateAccountSetupCompleted);
             }
-            base.InvokeAsync(this.BeginCreateAccountSetupOperationDelegate, new object[] {
+            base.InvokeAsync(this.onBeginCreateAccountSetupDelegate, new object[] {
                         accountSetup,
-                        message}, this.EndCreateAccountSetupOperationDelegate, this.CreateAccountSetupCompletedDelegate, userState);
+                        message}, this.onEndCreateAccountSetupDelegate, this.onCreateAccountSetupCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
@@ -161,27 +160,27 @@ namespace VelnoTix.Xrm.MineRia.Wcf {
         }
 
         public void GetBrainTreeCredentialsAsync(int DomainKey, string Envirnoment, object userState) {
-            if ((this.BeginGetBrainTreeCredentialsOperationDelegate == null))
+            if ((this.onBeginGetBrainTreeCredentialsDelegate == null))
 	        {
-                 this.BeginGetBrainTreeCredentialsOperationDelegate = new BeginOperationDelegate(this.OnBeginGetBrainTreeCredentials);
+                 this.onBeginGetBrainTreeCredentialsDelegate = new BeginOperationDelegate(this.OnBeginGetBrainTreeCredentials);
 	        }
-            if ((this.EndGetBrainTreeCredentialsOperationDelegate == null))
+            if ((this.onEndGetBrainTreeCredentialsDelegate == null))
 	        {
-                this.EndGetBrainTreeCredentialsOperationDelegate = new EndOperationDelegate(this.OnEndGetBrainTreeCredentials);
+                this.onEndGetBrainTreeCredentialsDelegate = new EndOperationDelegate(this.OnEndGetBrainTreeCredentials);
 	        }
 
-            if ((this.GetBrainTreeCredentialsCompletedDelegate == null))
+            if ((this.onGetBrainTreeCredentialsCompletedDelegate == null))
 	        {
-                 this.GetBrainTreeCredentialsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetBrainTreeCredentialsCompleted);
+                 this.onGetBrainTreeCredentialsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetBrainTreeCredentialsCompleted);
 	        }
             base.InvokeAsync(
-                this.BeginGetBrainTreeCredentialsOperationDelegate, 
+                this.onBeginGetBrainTreeCredentialsDelegate, 
                 new object[] 
                 {
                     DomainKey,Envirnoment
                 },
-                this.EndGetBrainTreeCredentialsOperationDelegate,
-                this.GetBrainTreeCredentialsCompletedDelegate, 
+                this.onEndGetBrainTreeCredentialsDelegate,
+                this.onGetBrainTreeCredentialsCompletedDelegate, 
                 userState);
             
         }
@@ -219,17 +218,17 @@ namespace VelnoTix.Xrm.MineRia.Wcf {
         }
         
         public void GetPaymentGatewayAsync(int DomainKey, object userState) {
-            if ((this.BeginGetPaymentGatewayOperationDelegate == null)) {
-                this.BeginGetPaymentGatewayOperationDelegate = new BeginOperationDelegate(this.OnBeginGetPaymentGateway);
+            if ((this.onBeginGetPaymentGatewayDelegate == null)) {
+                this.onBeginGetPaymentGatewayDelegate = new BeginOperationDelegate(this.OnBeginGetPaymentGateway);
             }
-            if ((this.EndGetPaymentGatewayOperationDelegate == null)) {
-                this.EndGetPaymentGatewayOperationDelegate = new EndOperationDelegate(this.OnEndGetPaymentGateway);
+            if ((this.onEndGetPaymentGatewayDelegate == null)) {
+                this.onEndGetPaymentGatewayDelegate = new EndOperationDelegate(this.OnEndGetPaymentGateway);
             }
-            if ((this.GetPaymentGatewayCompletedDelegate == null)) {
-                this.GetPaymentGatewayCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetPaymentGatewayCompleted);
+            if ((this.onGetPaymentGatewayCompletedDelegate == null)) {
+                this.onGetPaymentGatewayCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetPaymentGatewayCompleted);
             }
-            base.InvokeAsync(this.BeginGetPaymentGatewayOperationDelegate, new object[] {
-                        DomainKey}, this.EndGetPaymentGatewayOperationDelegate, this.GetPaymentGatewayCompletedDelegate, userState);
+            base.InvokeAsync(this.onBeginGetPaymentGatewayDelegate, new object[] {
+                        DomainKey}, this.onEndGetPaymentGatewayDelegate, this.onGetPaymentGatewayCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -266,18 +265,18 @@ namespace VelnoTix.Xrm.MineRia.Wcf {
         }
         
         public void GetEprocessingCredentialsAsync(int DomainKey, string Envirnoment, object userState) {
-            if ((this.BeginGetEprocessingCredentialsOperationDelegate == null)) {
-                this.BeginGetEprocessingCredentialsOperationDelegate = new BeginOperationDelegate(this.OnBeginGetEprocessingCredentials);
+            if ((this.onBeginGetEprocessingCredentialsDelegate == null)) {
+                this.onBeginGetEprocessingCredentialsDelegate = new BeginOperationDelegate(this.OnBeginGetEprocessingCredentials);
             }
-            if ((this.EndGetEprocessingCredentialsOperationDelegate == null)) {
-                this.EndGetEprocessingCredentialsOperationDelegate = new EndOperationDelegate(this.OnEndGetEprocessingCredentials);
+            if ((this.onEndGetEprocessingCredentialsDelegate == null)) {
+                this.onEndGetEprocessingCredentialsDelegate = new EndOperationDelegate(this.OnEndGetEprocessingCredentials);
             }
-            if ((this.GetEprocessingCredentialsCompletedDelegate == null)) {
-                this.GetEprocessingCredentialsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetEprocessingCredentialsCompleted);
+            if ((this.onGetEprocessingCredentialsCompletedDelegate == null)) {
+                this.onGetEprocessingCredentialsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetEprocessingCredentialsCompleted);
             }
-            base.InvokeAsync(this.BeginGetEprocessingCredentialsOperationDelegate, new object[] {
+            base.InvokeAsync(this.onBeginGetEprocessingCredentialsDelegate, new object[] {
                         DomainKey,
-                        Envirnoment}, this.EndGetEprocessingCredentialsOperationDelegate, this.GetEprocessingCredentialsCompletedDelegate, userState);
+                        Envirnoment}, this.onEndGetEprocessingCredentialsDelegate, this.onGetEprocessingCredentialsCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -313,17 +312,17 @@ namespace VelnoTix.Xrm.MineRia.Wcf {
         }
         
         public void RetrieveDomainEventsAsync(System.Nullable<int> DomianKey, object userState) {
-            if ((this.BeginRetrieveDomainEventsOperationDelegate == null)) {
-                this.BeginRetrieveDomainEventsOperationDelegate = new BeginOperationDelegate(this.OnBeginRetrieveDomainEvents);
+            if ((this.onBeginRetrieveDomainEventsDelegate == null)) {
+                this.onBeginRetrieveDomainEventsDelegate = new BeginOperationDelegate(this.OnBeginRetrieveDomainEvents);
             }
-            if ((this.EndRetrieveDomainEventsOperationDelegate == null)) {
-                this.EndRetrieveDomainEventsOperationDelegate = new EndOperationDelegate(this.OnEndRetrieveDomainEvents);
+            if ((this.onEndRetrieveDomainEventsDelegate == null)) {
+                this.onEndRetrieveDomainEventsDelegate = new EndOperationDelegate(this.OnEndRetrieveDomainEvents);
             }
-            if ((this.RetrieveDomainEventsCompletedDelegate == null)) {
-                this.RetrieveDomainEventsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnRetrieveDomainEventsCompleted);
+            if ((this.onRetrieveDomainEventsCompletedDelegate == null)) {
+                this.onRetrieveDomainEventsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnRetrieveDomainEventsCompleted);
             }
-            base.InvokeAsync(this.BeginRetrieveDomainEventsOperationDelegate, new object[] {
-                        DomianKey}, this.EndRetrieveDomainEventsOperationDelegate, this.RetrieveDomainEventsCompletedDelegate, userState);
+            base.InvokeAsync(this.onBeginRetrieveDomainEventsDelegate, new object[] {
+                        DomianKey}, this.onEndRetrieveDomainEventsDelegate, this.onRetrieveDomainEventsCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]

@@ -2,10 +2,6 @@
 
 namespace VelnoTix.Xrm.MineRia.Wcf {
     using System.Diagnostics;
-    using System.Windows;
-    using System.Windows.Controls;
-    using System.Windows.Ink;
-    using System.Windows.Media.Animation;
     
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]

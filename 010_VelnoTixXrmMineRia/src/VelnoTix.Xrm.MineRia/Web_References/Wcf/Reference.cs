@@ -1,6 +1,4 @@
 namespace VelnoTix.Xrm.MineRia.Wcf {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class EventRegistrationClient : System.ServiceModel.ClientBase<IEventRegistration>, IEventRegistration {
         private partial class EventRegistrationClientChannel : System.ServiceModel.ClientBase<IEventRegistration>.ChannelBase<IEventRegistration>, IEventRegistration {
             

@@ -1,6 +1,4 @@
 namespace VelnoTix.Xrm.MineRia.Wcf {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class EventRegistrationClient : System.ServiceModel.ClientBase<IEventRegistration>, IEventRegistration {
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
         System.IAsyncResult IEventRegistration.BeginRenameActivityQuestionGroupName(int ActivityKey, string NewGroupName, string OldGroupName, string ApplyTo, System.AsyncCallback callback, object asyncState) {

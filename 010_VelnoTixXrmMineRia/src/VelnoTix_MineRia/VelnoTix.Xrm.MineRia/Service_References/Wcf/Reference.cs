@@ -516,14 +516,14 @@ namespace VelnoTix.Xrm.MineRia.Wcf
             {
                 object[] _args = new object[1];
                 _args[0] = ActivityKey;
-                System.IAsyncResult _result = base.BeginInvoke("Getactivityquestions", _args, callback, asyncState);
+                System.IAsyncResult _result = base.BeginInvoke("GetActivityquestions", _args, callback, asyncState);
                 return _result;
             }
 
             public System.Collections.ObjectModel.ObservableCollection<ActivityQuestions> EndGetActivityquestions(System.IAsyncResult result)
             {
                 object[] _args = new object[0];
-                System.Collections.ObjectModel.ObservableCollection<ActivityQuestions> _result = ((System.Collections.ObjectModel.ObservableCollection<ActivityQuestions>)(base.EndInvoke("Getactivityquestions", _args, result)));
+                System.Collections.ObjectModel.ObservableCollection<ActivityQuestions> _result = ((System.Collections.ObjectModel.ObservableCollection<ActivityQuestions>)(base.EndInvoke("GetActivityquestions", _args, result)));
                 return _result;
             }
 

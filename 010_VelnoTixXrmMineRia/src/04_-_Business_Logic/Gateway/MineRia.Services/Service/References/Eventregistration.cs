@@ -9,9 +9,9 @@ namespace VelnoTix.Xrm.MineRia.Wcf {
     public partial class EventRegistrationClient : System.ServiceModel.ClientBase<IEventRegistration>, IEventRegistration {
 
         private void OnOpenCompleted(object state) {
-            if ((this.c4747250a1cc826fe4d017091bfac5ab8 != null)) {
+            if ((this.OpenCompleted != null)) {
                 System.ServiceModel.ClientBase<IEventRegistration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IEventRegistration>.InvokeAsyncCompletedEventArgs)(state));
-                this.c4747250a1cc826fe4d017091bfac5ab8(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.OpenCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
 
@@ -27,16 +27,16 @@ namespace VelnoTix.Xrm.MineRia.Wcf {
         /// </summary>
         /// <param name="userState">State of the user.</param>
         public void OpenAsync(object userState) {
-            if ((this.c4531b000b8aaf6409a4037280a4d1517 == null)) {
-                this.c4531b000b8aaf6409a4037280a4d1517 = new System.ServiceModel.ClientBase<IEventRegistration>.BeginOperationDelegate(this.OnBeginOpen);
+            if ((this.onBeginOpenDelegate == null)) {
+                this.onBeginOpenDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.BeginOperationDelegate(this.OnBeginOpen);
             }
-            if ((this.cf4a03acb654dc958faac851c5c280554 == null)) {
-                this.cf4a03acb654dc958faac851c5c280554 = new System.ServiceModel.ClientBase<IEventRegistration>.EndOperationDelegate(this.OnEndOpen);
+            if ((this.onEndOpenDelegate == null)) {
+                this.onEndOpenDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.EndOperationDelegate(this.OnEndOpen);
             }
-            if ((this.c3dd96e93266ad93d71f8af86d1515b27 == null)) {
-                this.c3dd96e93266ad93d71f8af86d1515b27 = new System.Threading.SendOrPostCallback(this.OnOpenCompleted);
+            if ((this.onOpenCompletedDelegate == null)) {
+                this.onOpenCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnOpenCompleted);
             }
-            base.InvokeAsync(this.c4531b000b8aaf6409a4037280a4d1517, null, this.cf4a03acb654dc958faac851c5c280554, this.c3dd96e93266ad93d71f8af86d1515b27, userState);
+            base.InvokeAsync(this.onBeginOpenDelegate, null, this.onEndOpenDelegate, this.onOpenCompletedDelegate, userState);
         }
         
         /// <summary>
@@ -61,9 +61,9 @@ namespace VelnoTix.Xrm.MineRia.Wcf {
         }
         
         private void OnCloseCompleted(object state) {
-            if ((this.c9678eab98b4af7f4c7ec35f029a7098e != null)) {
+            if ((this.CloseCompleted != null)) {
                 System.ServiceModel.ClientBase<IEventRegistration>.InvokeAsyncCompletedEventArgs e = ((System.ServiceModel.ClientBase<IEventRegistration>.InvokeAsyncCompletedEventArgs)(state));
-                this.c9678eab98b4af7f4c7ec35f029a7098e(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
+                this.CloseCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(e.Error, e.Cancelled, e.UserState));
             }
         }
         
@@ -79,16 +79,16 @@ namespace VelnoTix.Xrm.MineRia.Wcf {
         /// </summary>
         /// <param name="userState">State of the user.</param>
         public void CloseAsync(object userState) {
-            if ((this.c33ea5fbef842afe1e8e1bad978e04c62 == null)) {
-                this.c33ea5fbef842afe1e8e1bad978e04c62 = new System.ServiceModel.ClientBase<IEventRegistration>.BeginOperationDelegate(this.OnBeginClose);
+            if ((this.onBeginCloseDelegate == null)) {
+                this.onBeginCloseDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.BeginOperationDelegate(this.OnBeginClose);
             }
-            if ((this.c60c03a63ca62351f24edc1960cc456c0 == null)) {
-                this.c60c03a63ca62351f24edc1960cc456c0 = new System.ServiceModel.ClientBase<IEventRegistration>.EndOperationDelegate(this.OnEndClose);
+            if ((this.onEndCloseDelegate == null)) {
+                this.onEndCloseDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.EndOperationDelegate(this.OnEndClose);
             }
-            if ((this.cdcb36b2085942d0f12ace2d2729580bc == null)) {
-                this.cdcb36b2085942d0f12ace2d2729580bc = new System.Threading.SendOrPostCallback(this.OnCloseCompleted);
+            if ((this.onCloseCompletedDelegate == null)) {
+                this.onCloseCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnCloseCompleted);
             }
-            base.InvokeAsync(this.c33ea5fbef842afe1e8e1bad978e04c62, null, this.c60c03a63ca62351f24edc1960cc456c0, this.cdcb36b2085942d0f12ace2d2729580bc, userState);
+            base.InvokeAsync(this.onBeginCloseDelegate, null, this.onEndCloseDelegate, this.onCloseCompletedDelegate, userState);
         }
         
         /// <summary>

@@ -1,8 +1,6 @@
 namespace VelnoTix.Xrm.MineRia.Wcf {
     using System;
 
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class EventRegistrationClient : System.ServiceModel.ClientBase<IEventRegistration>, IEventRegistration {
         public void SaveEventDiscountAsync(DiscountModel Discount, object userState) {
             if ((this.onBeginSaveEventDiscountDelegate == null)) {
@@ -12,7 +10,7 @@ namespace VelnoTix.Xrm.MineRia.Wcf {
                 this.onEndSaveEventDiscountDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.EndOperationDelegate(this.OnEndSaveEventDiscount);
             }
             if ((this.onSaveEventDiscountCompletedDelegate == null)) {
-                this.onSaveEventDiscountCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSaveEventDiscountOperationCompleted);
+                this.onSaveEventDiscountCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSaveEventDiscountCompleted);
             }
             base.InvokeAsync(this.onBeginSaveEventDiscountDelegate, new object[] {
                         Discount}, this.onEndSaveEventDiscountDelegate, this.onSaveEventDiscountCompletedDelegate, userState);

@@ -1,7 +1,5 @@
 namespace VelnoTix.Xrm.MineRia.Wcf
 {
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
     public partial class EventRegistrationClient : System.ServiceModel.ClientBase<IEventRegistration>, IEventRegistration
     {
         private void OnSaveEprocessingGatewayCompleted(object state)
@@ -20,20 +18,20 @@ namespace VelnoTix.Xrm.MineRia.Wcf
         
         public void SaveEprocessingGatewayAsync(EprocessingModel Eprocessing, object userState)
         {
-            if ((this.onBeginSaveEprocessingGateway == null))
+            if ((this.onBeginSaveEprocessingGatewayDelegate == null))
             {
-                this.onBeginSaveEprocessingGateway = new System.ServiceModel.ClientBase<IEventRegistration>.BeginOperationDelegate(this.OnBeginSaveEprocessingGateway);
+                this.onBeginSaveEprocessingGatewayDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.BeginOperationDelegate(this.OnBeginSaveEprocessingGateway);
             }
-            if ((this.onEndSaveEprocessingGateway == null))
+            if ((this.onEndSaveEprocessingGatewayDelegate == null))
             {
-                this.onEndSaveEprocessingGateway = new System.ServiceModel.ClientBase<IEventRegistration>.EndOperationDelegate(this.OnEndSaveEprocessingGateway);
+                this.onEndSaveEprocessingGatewayDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.EndOperationDelegate(this.OnEndSaveEprocessingGateway);
             }
-            if ((this.onSaveEprocessingGatewayCompleted == null))
+            if ((this.onSaveEprocessingGatewayCompletedDelegate == null))
             {
-                this.onSaveEprocessingGatewayCompleted = new System.Threading.SendOrPostCallback(this.OnSaveEprocessingGatewayCompleted);
+                this.onSaveEprocessingGatewayCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSaveEprocessingGatewayCompleted);
             }
-            base.InvokeAsync(this.onBeginSaveEprocessingGateway, new object[] {
-                        Eprocessing}, this.onEndSaveEprocessingGateway, this.onSaveEprocessingGatewayCompleted, userState);
+            base.InvokeAsync(this.onBeginSaveEprocessingGatewayDelegate, new object[] {
+                        Eprocessing}, this.onEndSaveEprocessingGatewayDelegate, this.onSaveEprocessingGatewayCompletedDelegate, userState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -78,21 +76,21 @@ namespace VelnoTix.Xrm.MineRia.Wcf
         
         public void UpdateDomianGatewayStatusAsync(int DomainKey, string Gateway, object userState)
         {
-            if ((this.onBeginUpdateDomianGatewayStatus == null))
+            if ((this.onBeginUpdateDomianGatewayStatusDelegate == null))
             {
-                this.onBeginUpdateDomianGatewayStatus = new System.ServiceModel.ClientBase<IEventRegistration>.BeginOperationDelegate(this.OnBeginUpdateDomianGatewayStatus);
+                this.onBeginUpdateDomianGatewayStatusDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.BeginOperationDelegate(this.OnBeginUpdateDomianGatewayStatus);
             }
-            if ((this.onEndUpdateDomianGatewayStatus == null))
+            if ((this.onEndUpdateDomianGatewayStatusDelegate == null))
             {
-                this.onEndUpdateDomianGatewayStatus = new System.ServiceModel.ClientBase<IEventRegistration>.EndOperationDelegate(this.OnEndUpdateDomianGatewayStatus);
+                this.onEndUpdateDomianGatewayStatusDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.EndOperationDelegate(this.OnEndUpdateDomianGatewayStatus);
             }
-            if ((this.onUpdateDomianGatewayStatusCompleted == null))
+            if ((this.onUpdateDomianGatewayStatusCompletedDelegate == null))
             {
-                this.onUpdateDomianGatewayStatusCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateDomianGatewayStatusCompleted);
+                this.onUpdateDomianGatewayStatusCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnUpdateDomianGatewayStatusCompleted);
             }
-            base.InvokeAsync(this.onBeginUpdateDomianGatewayStatus, new object[] {
+            base.InvokeAsync(this.onBeginUpdateDomianGatewayStatusDelegate, new object[] {
                         DomainKey,
-                        Gateway}, this.onEndUpdateDomianGatewayStatus, this.onUpdateDomianGatewayStatusCompleted, userState);
+                        Gateway}, this.onEndUpdateDomianGatewayStatusDelegate, this.onUpdateDomianGatewayStatusCompletedDelegate, userState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -136,20 +134,20 @@ namespace VelnoTix.Xrm.MineRia.Wcf
         
         public void IsDomainGatewayExistAsync(int DomainKey, object userState)
         {
-            if ((this.onBeginIsDomainGatewayExist == null))
+            if ((this.onBeginIsDomainGatewayExistDelegate == null))
             {
-                this.onBeginIsDomainGatewayExist = new System.ServiceModel.ClientBase<IEventRegistration>.BeginOperationDelegate(this.OnBeginIsDomainGatewayExist);
+                this.onBeginIsDomainGatewayExistDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.BeginOperationDelegate(this.OnBeginIsDomainGatewayExist);
             }
-            if ((this.onEndIsDomainGatewayExist == null))
+            if ((this.onEndIsDomainGatewayExistDelegate == null))
             {
-                this.onEndIsDomainGatewayExist = new System.ServiceModel.ClientBase<IEventRegistration>.EndOperationDelegate(this.OnEndIsDomainGatewayExist);
+                this.onEndIsDomainGatewayExistDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.EndOperationDelegate(this.OnEndIsDomainGatewayExist);
             }
-            if ((this.onIsDomainGatewayExistCompleted == null))
+            if ((this.onIsDomainGatewayExistCompletedDelegate == null))
             {
-                this.onIsDomainGatewayExistCompleted = new System.Threading.SendOrPostCallback(this.OnIsDomainGatewayExistCompleted);
+                this.onIsDomainGatewayExistCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnIsDomainGatewayExistCompleted);
             }
-            base.InvokeAsync(this.onBeginIsDomainGatewayExist, new object[] {
-                        DomainKey}, this.onEndIsDomainGatewayExist, this.onIsDomainGatewayExistCompleted, userState);
+            base.InvokeAsync(this.onBeginIsDomainGatewayExistDelegate, new object[] {
+                        DomainKey}, this.onEndIsDomainGatewayExistDelegate, this.onIsDomainGatewayExistCompletedDelegate, userState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -202,19 +200,19 @@ namespace VelnoTix.Xrm.MineRia.Wcf
         
         public void OrderSearchAsync(string FirstName, string LastName, string Email, string StartDate, string EndDate, string PromoCode, int EventKey, int ActivityKey, decimal orderAmout, System.Collections.ObjectModel.ObservableCollection<int> DomainKeys, object userState)
         {
-            if ((this.onBeginOrderSearch == null))
+            if ((this.onBeginOrderSearchDelegate == null))
             {
-                this.onBeginOrderSearch = new System.ServiceModel.ClientBase<IEventRegistration>.BeginOperationDelegate(this.OnBeginOrderSearch);
+                this.onBeginOrderSearchDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.BeginOperationDelegate(this.OnBeginOrderSearch);
             }
-            if ((this.onEndOrderSearch == null))
+            if ((this.onEndOrderSearchDelegate == null))
             {
-                this.onEndOrderSearch = new System.ServiceModel.ClientBase<IEventRegistration>.EndOperationDelegate(this.OnEndOrderSearch);
+                this.onEndOrderSearchDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.EndOperationDelegate(this.OnEndOrderSearch);
             }
-            if ((this.onOrderSearchCompleted == null))
+            if ((this.onOrderSearchCompletedDelegate == null))
             {
-                this.onOrderSearchCompleted = new System.Threading.SendOrPostCallback(this.OnOrderSearchCompleted);
+                this.onOrderSearchCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnOrderSearchCompleted);
             }
-            base.InvokeAsync(this.onBeginOrderSearch, new object[] {
+            base.InvokeAsync(this.onBeginOrderSearchDelegate, new object[] {
                         FirstName,
                         LastName,
                         Email,
@@ -224,7 +222,7 @@ namespace VelnoTix.Xrm.MineRia.Wcf
                         EventKey,
                         ActivityKey,
                         orderAmout,
-                        DomainKeys}, this.onEndOrderSearch, this.onOrderSearchCompleted, userState);
+                        DomainKeys}, this.onEndOrderSearchDelegate, this.onOrderSearchCompletedDelegate, userState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -268,20 +266,20 @@ namespace VelnoTix.Xrm.MineRia.Wcf
         
         public void GetOrderRegistrationsAsync(int orderkey, object userState)
         {
-            if ((this.onBeginGetOrderRegistrations == null))
+            if ((this.onBeginGetOrderRegistrationsDelegate == null))
             {
-                this.onBeginGetOrderRegistrations = new System.ServiceModel.ClientBase<IEventRegistration>.BeginOperationDelegate(this.OnBeginGetOrderRegistrations);
+                this.onBeginGetOrderRegistrationsDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.BeginOperationDelegate(this.OnBeginGetOrderRegistrations);
             }
-            if ((this.onEndGetOrderRegistrations == null))
+            if ((this.onEndGetOrderRegistrationsDelegate == null))
             {
-                this.onEndGetOrderRegistrations = new System.ServiceModel.ClientBase<IEventRegistration>.EndOperationDelegate(this.OnEndGetOrderRegistrations);
+                this.onEndGetOrderRegistrationsDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.EndOperationDelegate(this.OnEndGetOrderRegistrations);
             }
-            if ((this.onGetOrderRegistrationsCompleted == null))
+            if ((this.onGetOrderRegistrationsCompletedDelegate == null))
             {
-                this.onGetOrderRegistrationsCompleted = new System.Threading.SendOrPostCallback(this.OnGetOrderRegistrationsCompleted);
+                this.onGetOrderRegistrationsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetOrderRegistrationsCompleted);
             }
-            base.InvokeAsync(this.onBeginGetOrderRegistrations, new object[] {
-                        orderkey}, this.onEndGetOrderRegistrations, this.onGetOrderRegistrationsCompleted, userState);
+            base.InvokeAsync(this.onBeginGetOrderRegistrationsDelegate, new object[] {
+                        orderkey}, this.onEndGetOrderRegistrationsDelegate, this.onGetOrderRegistrationsCompletedDelegate, userState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -325,20 +323,20 @@ namespace VelnoTix.Xrm.MineRia.Wcf
         
         public void GetRegistrationParticipantsAsync(int Registrationkey, object userState)
         {
-            if ((this.onBeginGetRegistrationParticipants == null))
+            if ((this.onBeginGetRegistrationParticipantsDelegate == null))
             {
-                this.onBeginGetRegistrationParticipants = new System.ServiceModel.ClientBase<IEventRegistration>.BeginOperationDelegate(this.OnBeginGetRegistrationParticipants);
+                this.onBeginGetRegistrationParticipantsDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.BeginOperationDelegate(this.OnBeginGetRegistrationParticipants);
             }
-            if ((this.onEndGetRegistrationParticipants == null))
+            if ((this.onEndGetRegistrationParticipantsDelegate == null))
             {
-                this.onEndGetRegistrationParticipants = new System.ServiceModel.ClientBase<IEventRegistration>.EndOperationDelegate(this.OnEndGetRegistrationParticipants);
+                this.onEndGetRegistrationParticipantsDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.EndOperationDelegate(this.OnEndGetRegistrationParticipants);
             }
-            if ((this.onGetRegistrationParticipantsCompleted == null))
+            if ((this.onGetRegistrationParticipantsCompletedDelegate == null))
             {
-                this.onGetRegistrationParticipantsCompleted = new System.Threading.SendOrPostCallback(this.OnGetRegistrationParticipantsCompleted);
+                this.onGetRegistrationParticipantsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetRegistrationParticipantsCompleted);
             }
-            base.InvokeAsync(this.onBeginGetRegistrationParticipants, new object[] {
-                        Registrationkey}, this.onEndGetRegistrationParticipants, this.onGetRegistrationParticipantsCompleted, userState);
+            base.InvokeAsync(this.onBeginGetRegistrationParticipantsDelegate, new object[] {
+                        Registrationkey}, this.onEndGetRegistrationParticipantsDelegate, this.onGetRegistrationParticipantsCompletedDelegate, userState);
         }
 
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -382,20 +380,20 @@ namespace VelnoTix.Xrm.MineRia.Wcf
         
         public void UpdateOrderModelAsync(OrderModel Order, object userState)
         {
-            if ((this.onBeginUpdateOrderModel == null))
+            if ((this.onBeginUpdateOrderModelDelegate == null))
             {
-                this.onBeginUpdateOrderModel = new System.ServiceModel.ClientBase<IEventRegistration>.BeginOperationDelegate(this.OnBeginUpdateOrderModel);
+                this.onBeginUpdateOrderModelDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.BeginOperationDelegate(this.OnBeginUpdateOrderModel);
             }
-            if ((this.onEndUpdateOrderModel == null))
+            if ((this.onEndUpdateOrderModelDelegate == null))
             {
-                this.onEndUpdateOrderModel = new System.ServiceModel.ClientBase<IEventRegistration>.EndOperationDelegate(this.OnEndUpdateOrderModel);
+                this.onEndUpdateOrderModelDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.EndOperationDelegate(this.OnEndUpdateOrderModel);
             }
-            if ((this.onUpdateOrderModelCompleted == null))
+            if ((this.onUpdateOrderModelCompletedDelegate == null))
             {
-                this.onUpdateOrderModelCompleted = new System.Threading.SendOrPostCallback(this.OnUpdateOrderModelCompleted);
+                this.onUpdateOrderModelCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnUpdateOrderModelCompleted);
             }
-            base.InvokeAsync(this.onBeginUpdateOrderModel, new object[] {
-                        Order}, this.onEndUpdateOrderModel, this.onUpdateOrderModelCompleted, userState);
+            base.InvokeAsync(this.onBeginUpdateOrderModelDelegate, new object[] {
+                        Order}, this.onEndUpdateOrderModelDelegate, this.onUpdateOrderModelCompletedDelegate, userState);
         }
     }
 }

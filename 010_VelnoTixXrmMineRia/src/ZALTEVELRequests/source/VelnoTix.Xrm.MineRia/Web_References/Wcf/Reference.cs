@@ -4,17 +4,17 @@ namespace VelnoTix.Xrm.MineRia.Wcf {
     public partial class EventRegistrationClient : System.ServiceModel.ClientBase<IEventRegistration>, IEventRegistration {
         
         public void ReterieveDomainAsync(int DomianKey, object userState) {
-            if ((this.BeginReterieveDomainOperationDelegate == null)) {
-                this.BeginReterieveDomainOperationDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.BeginOperationDelegate(this.OnBeginReterieveDomain);
+            if ((this.onBeginReterieveDomainDelegate == null)) {
+                this.onBeginReterieveDomainDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.BeginOperationDelegate(this.OnBeginReterieveDomain);
             }
-            if ((this.EndReterieveDomainOperationDelegate == null)) {
-                this.EndReterieveDomainOperationDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.EndOperationDelegate(this.OnEndReterieveDomain);
+            if ((this.onEndReterieveDomainDelegate == null)) {
+                this.onEndReterieveDomainDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.EndOperationDelegate(this.OnEndReterieveDomain);
             }
-            if ((this.OnReterieveDomainCompletedDelegate == null)) {
-                this.OnReterieveDomainCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnReterieveDomainCompleted);
+            if ((this.onReterieveDomainCompletedDelegate == null)) {
+                this.onReterieveDomainCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnReterieveDomainCompleted);
             }
-            base.InvokeAsync(this.BeginReterieveDomainOperationDelegate, new object[] {
-                        DomianKey}, this.EndReterieveDomainOperationDelegate, this.OnReterieveDomainCompletedDelegate, userState);
+            base.InvokeAsync(this.onBeginReterieveDomainDelegate, new object[] {
+                        DomianKey}, this.onEndReterieveDomainDelegate, this.onReterieveDomainCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -50,17 +50,17 @@ namespace VelnoTix.Xrm.MineRia.Wcf {
         }
         
         public void GetUserDomainsAsync(System.Guid UserKey, object userState) {
-            if ((this.BeginGetUserDomainsOperationDelegate == null)) {
-                this.BeginGetUserDomainsOperationDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.BeginOperationDelegate(this.OnBeginGetUserDomains);
+            if ((this.onBeginGetUserDomainsDelegate == null)) {
+                this.onBeginGetUserDomainsDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.BeginOperationDelegate(this.OnBeginGetUserDomains);
             }
-            if ((this.EndGetUserDomainsOperationDelegate == null)) {
-                this.EndGetUserDomainsOperationDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.EndOperationDelegate(this.OnEndGetUserDomains);
+            if ((this.onEndGetUserDomainsDelegate == null)) {
+                this.onEndGetUserDomainsDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.EndOperationDelegate(this.OnEndGetUserDomains);
             }
-            if ((this.OnGetUserDomainsCompletedDelegate == null)) {
-                this.OnGetUserDomainsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetUserDomainsCompleted);
+            if ((this.onGetUserDomainsCompletedDelegate == null)) {
+                this.onGetUserDomainsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetUserDomainsCompleted);
             }
-            base.InvokeAsync(this.BeginGetUserDomainsOperationDelegate, new object[] {
-                        UserKey}, this.EndGetUserDomainsOperationDelegate, this.OnGetUserDomainsCompletedDelegate, userState);
+            base.InvokeAsync(this.onBeginGetUserDomainsDelegate, new object[] {
+                        UserKey}, this.onEndGetUserDomainsDelegate, this.onGetUserDomainsCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -97,18 +97,18 @@ namespace VelnoTix.Xrm.MineRia.Wcf {
         }
         
         public void DeleteDomainQuestionAsync(int DomainKey, int DomainQuestionKey, object userState) {
-            if ((this.BeginDeleteDomainQuestionOperationDelegate == null)) {
-                this.BeginDeleteDomainQuestionOperationDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.BeginOperationDelegate(this.OnBeginDeleteDomainQuestion);
+            if ((this.onBeginDeleteDomainQuestionDelegate == null)) {
+                this.onBeginDeleteDomainQuestionDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.BeginOperationDelegate(this.OnBeginDeleteDomainQuestion);
             }
-            if ((this.EndDeleteDomainQuestionOperationDelegate == null)) {
-                this.EndDeleteDomainQuestionOperationDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.EndOperationDelegate(this.OnEndDeleteDomainQuestion);
+            if ((this.onEndDeleteDomainQuestionDelegate == null)) {
+                this.onEndDeleteDomainQuestionDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.EndOperationDelegate(this.OnEndDeleteDomainQuestion);
             }
-            if ((this.OnDeleteDomainQuestionCompletedDelegate == null)) {
-                this.OnDeleteDomainQuestionCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnDeleteDomainQuestionCompleted);
+            if ((this.onDeleteDomainQuestionCompletedDelegate == null)) {
+                this.onDeleteDomainQuestionCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnDeleteDomainQuestionCompleted);
             }
-            base.InvokeAsync(this.BeginDeleteDomainQuestionOperationDelegate, new object[] {
+            base.InvokeAsync(this.onBeginDeleteDomainQuestionDelegate, new object[] {
                         DomainKey,
-                        DomainQuestionKey}, this.EndDeleteDomainQuestionOperationDelegate, this.OnDeleteDomainQuestionCompletedDelegate, userState);
+                        DomainQuestionKey}, this.onEndDeleteDomainQuestionDelegate, this.onDeleteDomainQuestionCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -143,16 +143,16 @@ namespace VelnoTix.Xrm.MineRia.Wcf {
         }
         
         public void ReterieveAllDirectorsAsync(object userState) {
-            if ((this.BeginReterieveAllDirectorsOperationDelegate == null)) {
-                this.BeginReterieveAllDirectorsOperationDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.BeginOperationDelegate(this.OnBeginReterieveAllDirectors);
+            if ((this.onBeginReterieveAllDirectorsDelegate == null)) {
+                this.onBeginReterieveAllDirectorsDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.BeginOperationDelegate(this.OnBeginReterieveAllDirectors);
             }
-            if ((this.EndReterieveAllDirectorsOperationDelegate == null)) {
-                this.EndReterieveAllDirectorsOperationDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.EndOperationDelegate(this.OnEndReterieveAllDirectors);
+            if ((this.onEndReterieveAllDirectorsDelegate == null)) {
+                this.onEndReterieveAllDirectorsDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.EndOperationDelegate(this.OnEndReterieveAllDirectors);
             }
-            if ((this.OnReterieveAllDirectorsCompletedDelegate == null)) {
-                this.OnReterieveAllDirectorsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnReterieveAllDirectorsCompleted);
+            if ((this.onReterieveAllDirectorsCompletedDelegate == null)) {
+                this.onReterieveAllDirectorsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnReterieveAllDirectorsCompleted);
             }
-            base.InvokeAsync(this.BeginReterieveAllDirectorsOperationDelegate, null, this.EndReterieveAllDirectorsOperationDelegate, this.OnReterieveAllDirectorsCompletedDelegate, userState);
+            base.InvokeAsync(this.onBeginReterieveAllDirectorsDelegate, null, this.onEndReterieveAllDirectorsDelegate, this.onReterieveAllDirectorsCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -189,18 +189,18 @@ namespace VelnoTix.Xrm.MineRia.Wcf {
         }
         
         public void ReterieveDirectorInformationAsync(int directorKey, System.Guid UserKey, object userState) {
-            if ((this.BeginReterieveDirectorInformationOperationDelegate == null)) {
-                this.BeginReterieveDirectorInformationOperationDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.BeginOperationDelegate(this.OnBeginReterieveDirectorInformation);
+            if ((this.onBeginReterieveDirectorInformationDelegate == null)) {
+                this.onBeginReterieveDirectorInformationDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.BeginOperationDelegate(this.OnBeginReterieveDirectorInformation);
             }
-            if ((this.EndReterieveDirectorInformationOperationDelegate == null)) {
-                this.EndReterieveDirectorInformationOperationDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.EndOperationDelegate(this.OnEndReterieveDirectorInformation);
+            if ((this.onEndReterieveDirectorInformationDelegate == null)) {
+                this.onEndReterieveDirectorInformationDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.EndOperationDelegate(this.OnEndReterieveDirectorInformation);
             }
-            if ((this.OnReterieveDirectorInformationCompletedDelegate == null)) {
-                this.OnReterieveDirectorInformationCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnReterieveDirectorInformationCompleted);
+            if ((this.onReterieveDirectorInformationCompletedDelegate == null)) {
+                this.onReterieveDirectorInformationCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnReterieveDirectorInformationCompleted);
             }
-            base.InvokeAsync(this.BeginReterieveDirectorInformationOperationDelegate, new object[] {
+            base.InvokeAsync(this.onBeginReterieveDirectorInformationDelegate, new object[] {
                         directorKey,
-                        UserKey}, this.EndReterieveDirectorInformationOperationDelegate, this.OnReterieveDirectorInformationCompletedDelegate, userState);
+                        UserKey}, this.onEndReterieveDirectorInformationDelegate, this.onReterieveDirectorInformationCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -235,16 +235,16 @@ namespace VelnoTix.Xrm.MineRia.Wcf {
         }
         
         public void GetAllDomainsListAsync(object userState) {
-            if ((this.BeginGetAllDomainsListOperationDelegate == null)) {
-                this.BeginGetAllDomainsListOperationDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.BeginOperationDelegate(this.OnBeginGetAllDomainsList);
+            if ((this.onBeginGetAllDomainsListDelegate == null)) {
+                this.onBeginGetAllDomainsListDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.BeginOperationDelegate(this.OnBeginGetAllDomainsList);
             }
-            if ((this.EndGetAllDomainsListOperationDelegate == null)) {
-                this.EndGetAllDomainsListOperationDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.EndOperationDelegate(this.OnEndGetAllDomainsList);
+            if ((this.onEndGetAllDomainsListDelegate == null)) {
+                this.onEndGetAllDomainsListDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.EndOperationDelegate(this.OnEndGetAllDomainsList);
             }
-            if ((this.OnGetAllDomainsListCompletedDelegate == null)) {
-                this.OnGetAllDomainsListCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetAllDomainsListCompleted);
+            if ((this.onGetAllDomainsListCompletedDelegate == null)) {
+                this.onGetAllDomainsListCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnGetAllDomainsListCompleted);
             }
-            base.InvokeAsync(this.BeginGetAllDomainsListOperationDelegate, null, this.EndGetAllDomainsListOperationDelegate, this.OnGetAllDomainsListCompletedDelegate, userState);
+            base.InvokeAsync(this.onBeginGetAllDomainsListDelegate, null, this.onEndGetAllDomainsListDelegate, this.onGetAllDomainsListCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
@@ -281,18 +281,18 @@ namespace VelnoTix.Xrm.MineRia.Wcf {
         }
         
         public void SaveUserDomainsAsync(string UserGuid, System.Collections.ObjectModel.ObservableCollection<int> Domains, object userState) {
-            if ((this.BeginSaveUserDomainsOperationDelegate == null)) {
-                this.BeginSaveUserDomainsOperationDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.BeginOperationDelegate(this.OnBeginSaveUserDomains);
+            if ((this.onBeginSaveUserDomainsDelegate == null)) {
+                this.onBeginSaveUserDomainsDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.BeginOperationDelegate(this.OnBeginSaveUserDomains);
             }
-            if ((this.EndSaveUserDomainsOperationDelegate == null)) {
-                this.EndSaveUserDomainsOperationDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.EndOperationDelegate(this.OnEndSaveUserDomains);
+            if ((this.onEndSaveUserDomainsDelegate == null)) {
+                this.onEndSaveUserDomainsDelegate = new System.ServiceModel.ClientBase<IEventRegistration>.EndOperationDelegate(this.OnEndSaveUserDomains);
             }
-            if ((this.OnSaveUserDomainsCompletedDelegate == null)) {
-                this.OnSaveUserDomainsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSaveUserDomainsCompleted);
+            if ((this.onSaveUserDomainsCompletedDelegate == null)) {
+                this.onSaveUserDomainsCompletedDelegate = new System.Threading.SendOrPostCallback(this.OnSaveUserDomainsCompleted);
             }
-            base.InvokeAsync(this.BeginSaveUserDomainsOperationDelegate, new object[] {
+            base.InvokeAsync(this.onBeginSaveUserDomainsDelegate, new object[] {
                         UserGuid,
-                        Domains}, this.EndSaveUserDomainsOperationDelegate, this.OnSaveUserDomainsCompletedDelegate, userState);
+                        Domains}, this.onEndSaveUserDomainsDelegate, this.onSaveUserDomainsCompletedDelegate, userState);
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
