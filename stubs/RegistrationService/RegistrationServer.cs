@@ -6,22 +6,12 @@
 //   Unregistered, Save answers Data with the status Error.
 // A request it cannot read gets a SOAP fault.
 using System;
-using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using System.Net;
-using System.Runtime.Serialization;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
-using System.Text;
-using System.Threading.Tasks;
-using System.Xml;
 using System.Xml.Linq;
 using Microsoft.AspNetCore.Builder;
-using Microsoft.AspNetCore.Hosting;
-using Microsoft.AspNetCore.Hosting.Server.Features;
-using Microsoft.AspNetCore.Http;
-using Microsoft.Extensions.Logging;
 using TelriNia.Xrm.PowerPack.RegistrationService;
 using TelriNia.Xrm.PowerPack.Service;
 
