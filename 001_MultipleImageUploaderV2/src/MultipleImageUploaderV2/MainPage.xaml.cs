@@ -1,7 +1,6 @@
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
-using System.Json;
 using System.Windows;
 using System.Windows.Browser;
 using System.Windows.Controls;
@@ -30,7 +29,7 @@ namespace MultipleImageUploaderV2
             ImageControl.OnAddClick += new MultipleImageControl.OnActionkClickDelegate(_mic_OnAddClick);
             ImageControl.OnDeleteClick += new MultipleImageControl.OnActionkClickDelegate(_mic_OnDeleteClick);
             ImageControl.OnOtherActionClick += new MultipleImageControl.OnActionkClickDelegate(_mic_OnOtherActionClick);
-            _imgClient = new ImageClient();
+            _imgClient = new ImageClient(new System.ServiceModel.BasicHttpBinding(System.ServiceModel.BasicHttpSecurityMode.Transport), App.ImageServiceAddress);
             _imgClient.RetrieveCompleted += new EventHandler<RetrieveCompletedEventArgs>(imgClient_RetrieveCompleted);
             _imgClient.SaveCompleted += new EventHandler<AsyncCompletedEventArgs>(_imgClient_SaveCompleted);
             _imgClient.DeleteCompleted += new EventHandler<AsyncCompletedEventArgs>(_imgClient_DeleteCompleted);

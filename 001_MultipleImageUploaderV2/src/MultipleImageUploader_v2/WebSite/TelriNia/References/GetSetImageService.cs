@@ -57,18 +57,6 @@ namespace MultipleImageUploaderV2.TelriNia.Services.GetSetImages {
         public ImageClient() {
         }
         
-        public ImageClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public ImageClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public ImageClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
         public ImageClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }
