@@ -21,10 +21,20 @@ namespace System.Windows.Browser
         }
     }
 
-    public class HtmlWindow : ScriptObject { }
+    public class HtmlWindow : ScriptObject
+    {
+        /// <summary>Evaluates script: calls the page's function "eval".</summary>
+        public object Eval(string code) => Invoke("eval", code);
+    }
+
+    public class HtmlDocument : ScriptObject
+    {
+        public Uri DocumentUri { get; set; } = new Uri("http://localhost/");
+    }
 
     public static class HtmlPage
     {
         public static HtmlWindow Window { get; } = new HtmlWindow();
+        public static HtmlDocument Document { get; } = new HtmlDocument();
     }
 }

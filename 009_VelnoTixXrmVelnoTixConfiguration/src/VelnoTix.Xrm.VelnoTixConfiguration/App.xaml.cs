@@ -16,14 +16,14 @@ namespace VelnoTix.Xrm.VelnoTixConfiguration
 
             this.Startup += this.Application_Startup;
             this.Exit += this.Application_Exit;
-            this.UnhandledException += this.Application_UnhandledException;
+            this.DispatcherUnhandledException += (sender, e) => { var args = new ApplicationUnhandledExceptionEventArgs(e.Exception); this.Application_UnhandledException(sender, args); e.Handled = args.Handled; };
 
             InitializeComponent();
         }
 
         private void Application_Startup(object sender, StartupEventArgs e)
         {
-            this.RootVisual = new MainPage();
+            new Window { Title = "VelnoTix Configuration", Content = new MainPage() }.Show();
         }
 
         private void Application_Exit(object sender, EventArgs e)

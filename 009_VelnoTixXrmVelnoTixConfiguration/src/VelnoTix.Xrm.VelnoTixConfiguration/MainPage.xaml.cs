@@ -50,6 +50,11 @@ namespace VelnoTix.Xrm.VelnoTixConfiguration
             firstOptionRadio = (RadioButton)base.FindName("radioButtonCreate");
             secondOptionRadio = (RadioButton)base.FindName("radioButtonUpdate");
             dataGrid = (PODataGrid)base.FindName("dataGridProperties");
+            // WPF connects no event named in a page it loads by address: the handlers the page names are joined here
+            mainTabControl.SelectionChanged += MainTabControl_SelectionChanged;
+            submitButton.Click += buttonSubmit_Click;
+            unsubscribeButton.Click += buttonUnsubscribe_Click;
+            ((ToolBarButton)base.FindName("buttonSaveProperties")).Click += buttonSaveProperties_Click;
         }
         /// <summary>
         /// Handles the Loaded event of the MainPage control.
