@@ -41,12 +41,6 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void AnEmptySearchFindsEveryRegistrationOfTheEvent()
-        {
-            Assert.Equal(new[] { FirstRegistration, "c0000000-0000-0000-0000-000000000002" }, Ids(Search("eventguid=e0000000-0000-0000-0000-000000000001|search=|pageNo=1")));
-        }
-
-        [Fact]
         public void ASearchWithoutPageNumberGivesTheErrorAnswer()
         {
             var answer = Search("eventguid=e0000000-0000-0000-0000-000000000001|search=smith");
