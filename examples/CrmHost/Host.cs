@@ -89,7 +89,8 @@ namespace CrmHost
                 // the core operation runs between the pre-operation (10, 20) and post-operation (40) stages
                 if (stage == 40) CoreOperation(service, pluginContext, message, target, query);
                 var plugin = CreatePlugin(step);
-                var recorder = new RecordingService(service, tables, metadata);
+                var primaryNames = (scenario["primaryNames"]?.AsObject() ?? new JsonObject()).ToDictionary(n => n.Key, n => (string)n.Value);
+                var recorder = new RecordingService(service, tables, metadata, primaryNames);
                 plugin.Execute(new ServiceProvider(pluginContext, tracing, recorder, ctx));
                 if (stage < 40) CoreOperation(service, pluginContext, message, target, query);
 

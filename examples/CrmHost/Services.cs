@@ -53,19 +53,21 @@ namespace CrmHost
         readonly IOrganizationService inner;
         readonly HashSet<string> tables;
         readonly HashSet<(string, string)> lookups;
+        readonly Dictionary<string, string> primaryNames;
 
-        public RecordingService(IOrganizationService inner, HashSet<string> tables, IEnumerable<EntityMetadata> metadata)
+        public RecordingService(IOrganizationService inner, HashSet<string> tables, IEnumerable<EntityMetadata> metadata, Dictionary<string, string> primaryNames)
         {
             this.inner = inner;
             this.tables = tables;
             lookups = new HashSet<(string, string)>(metadata.SelectMany(e => e.Attributes.OfType<LookupAttributeMetadata>().Select(a => (e.LogicalName, a.LogicalName))));
+            this.primaryNames = primaryNames;
         }
 
         public Guid Create(Entity entity) { tables.Add(entity.LogicalName); return inner.Create(entity); }
         public Entity Retrieve(string entityName, Guid id, ColumnSet columnSet) => inner.Retrieve(entityName, id, columnSet);
         public void Update(Entity entity) { tables.Add(entity.LogicalName); inner.Update(entity); }
         public void Delete(string entityName, Guid id) { tables.Add(entityName); inner.Delete(entityName, id); }
-        public EntityCollection RetrieveMultiple(QueryBase query) => inner.RetrieveMultiple(AsCrm(query));
+        public EntityCollection RetrieveMultiple(QueryBase query) => Named(Aliased(query, inner.RetrieveMultiple(AsCrm(query))));
         public void Associate(string entityName, Guid entityId, Relationship relationship, EntityReferenceCollection relatedEntities) => inner.Associate(entityName, entityId, relationship, relatedEntities);
         public void Disassociate(string entityName, Guid entityId, Relationship relationship, EntityReferenceCollection relatedEntities) => inner.Disassociate(entityName, entityId, relationship, relatedEntities);
 
@@ -74,7 +76,35 @@ namespace CrmHost
             if (request.Parameters.TryGetValue("Target", out var target) && target is Entity entity) tables.Add(entity.LogicalName);
             if (request.Parameters.TryGetValue("Target", out target) && target is EntityReference reference) tables.Add(reference.LogicalName);
             if (request is RetrieveMultipleRequest retrieve) retrieve.Query = AsCrm(retrieve.Query);
-            return inner.Execute(request);
+            var response = inner.Execute(request);
+            if (response is RetrieveMultipleResponse retrieved) Named(Aliased(((RetrieveMultipleRequest)request).Query, retrieved.EntityCollection));
+            return response;
+        }
+
+        // CRM gives a lookup the primary name of the record it points to (the scenario names the primary name attributes)
+        EntityCollection Named(EntityCollection result)
+        {
+            foreach (var value in result.Entities.SelectMany(e => e.Attributes.Values))
+                if ((value is AliasedValue aliased ? aliased.Value : value) is EntityReference reference && reference.Name == null
+                    && primaryNames.TryGetValue(reference.LogicalName, out var primaryName))
+                    reference.Name = inner.RetrieveMultiple(new QueryExpression(reference.LogicalName) { ColumnSet = new ColumnSet(primaryName), Criteria = { Conditions = { new ConditionExpression(reference.LogicalName + "id", ConditionOperator.Equal, reference.Id) } } })
+                        .Entities.Select(e => e.GetAttributeValue<string>(primaryName)).FirstOrDefault();
+            return result;
+        }
+
+        // CRM names a linked entity's column by the alias the FetchXML gives it; the in-memory organization by link alias and column
+        static EntityCollection Aliased(QueryBase query, EntityCollection result)
+        {
+            if (query is FetchExpression fetch)
+                foreach (var link in XDocument.Parse(fetch.Query).Descendants("link-entity"))
+                    foreach (var column in link.Elements("attribute").Where(a => a.Attribute("alias") != null))
+                        foreach (var row in result.Entities.Where(e => e.Contains((string)link.Attribute("alias") + "." + (string)column.Attribute("name"))))
+                        {
+                            string key = (string)link.Attribute("alias") + "." + (string)column.Attribute("name");
+                            row[(string)column.Attribute("alias")] = row[key];
+                            row.Attributes.Remove(key);
+                        }
+            return result;
         }
 
         // CRM takes the value of a condition on a lookup (of the scenario's metadata) as a Guid string too, refuses an 'in' condition

@@ -58,6 +58,7 @@ namespace Enterprise.Tests
             var questions = Data("Call=getAllActivityQuestions|activityGuid=" + Keynote)["ActivitiesQuestion"].AsArray();
             Assert.Equal(new[] { "Gear", "Meals" }, questions.Select(q => (string)q["QuestionGroup"]));
             Assert.Equal(new[] { 2, 1 }, questions.Select(q => (int)q["ApplyTo"]));
+            Assert.Equal(new[] { "T-shirt size", "Dietary needs" }, questions.Select(q => (string)q["QuestionName"]));
         }
 
         [Fact]

@@ -35,6 +35,7 @@ namespace Enterprise.Tests
             var registration = Assert.Single(answer["Registration_data"]["Registrations"].AsArray());
             Assert.Equal(FirstRegistration, (string)registration["RegistrationId"]);
             Assert.Equal("11111111-1111-1111-1111-111111111111", (string)registration["OrderEnteredById"]);
+            Assert.Equal(new[] { "Anna Smith", "Spring Gala", "Dinner" }, new[] { "OrderEnteredBy", "EventName", "ActivityName" }.Select(f => (string)registration[f]));
             Assert.Equal("a0000000-0000-0000-0000-000000000001", (string)registration["ActivityId"]);
             Assert.Equal(new DateTime(2026, 4, 12, 18, 0, 0), DateTime.Parse((string)registration["EventStartDate"]));
             Assert.False((bool)answer["Registration_data"]["MoreRecords"]);
