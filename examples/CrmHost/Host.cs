@@ -45,9 +45,11 @@ namespace CrmHost
             ctx.Initialize(records);
 
             var service = ctx.GetOrganizationService();
+            var request = scenario["request"];
+            Entity target = request["target"] != null ? Values.ReadEntity(request["target"]) : null;
             var tables = new HashSet<string>(records.Select(e => e.LogicalName).Append((string)step["entity"]));
             tables.UnionWith(ctx.Relationships.Select(r => r.IntersectEntity));
-            if (scenario["request"]["target"] != null) tables.Add((string)scenario["request"]["target"]["entity"]);
+            if (target != null) tables.Add(target.LogicalName);
             var before = Snapshot(ctx, tables);
 
             string message = (string)step["message"];
@@ -69,8 +71,6 @@ namespace CrmHost
                 SharedVariables = new ParameterCollection(),
             };
             pluginContext.InitiatingUserId = pluginContext.UserId;
-            var request = scenario["request"];
-            Entity target = request["target"] != null ? Values.ReadEntity(request["target"]) : null;
             if (target != null)
             {
                 pluginContext.InputParameters["Target"] = target;

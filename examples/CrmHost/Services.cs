@@ -75,9 +75,9 @@ namespace CrmHost
         {
             if (request.Parameters.TryGetValue("Target", out var target) && target is Entity entity) tables.Add(entity.LogicalName);
             if (request.Parameters.TryGetValue("Target", out target) && target is EntityReference reference) tables.Add(reference.LogicalName);
-            if (request is RetrieveMultipleRequest retrieve) retrieve.Query = AsCrm(retrieve.Query);
-            var response = inner.Execute(request);
-            if (response is RetrieveMultipleResponse retrieved) Named(Aliased(((RetrieveMultipleRequest)request).Query, retrieved.EntityCollection));
+            if (!(request is RetrieveMultipleRequest retrieve)) return inner.Execute(request);
+            var response = new RetrieveMultipleResponse();
+            response.Results["EntityCollection"] = RetrieveMultiple(retrieve.Query);
             return response;
         }
 
@@ -98,12 +98,14 @@ namespace CrmHost
             if (query is FetchExpression fetch)
                 foreach (var link in XDocument.Parse(fetch.Query).Descendants("link-entity"))
                     foreach (var column in link.Elements("attribute").Where(a => a.Attribute("alias") != null))
-                        foreach (var row in result.Entities.Where(e => e.Contains((string)link.Attribute("alias") + "." + (string)column.Attribute("name"))))
+                    {
+                        string key = (string)link.Attribute("alias") + "." + (string)column.Attribute("name");
+                        foreach (var row in result.Entities.Where(e => e.Contains(key)))
                         {
-                            string key = (string)link.Attribute("alias") + "." + (string)column.Attribute("name");
                             row[(string)column.Attribute("alias")] = row[key];
                             row.Attributes.Remove(key);
                         }
+                    }
             return result;
         }
 
@@ -156,10 +158,7 @@ namespace CrmHost
             return new DisassociateEntitiesResponse();
         }
     }
-}
 
-namespace CrmHost
-{
     /// <summary>The plug-in's trace, kept for the host's output.</summary>
     class TracingService : ITracingService
     {

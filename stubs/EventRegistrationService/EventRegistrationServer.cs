@@ -27,14 +27,14 @@ namespace Stubs.EventRegistrationService
                 switch (action)
                 {
                     case Ns + "IEventRegistration/SaveAdminAccount":
-                        return Soap.Reply(Ns, "IEventRegistration", "SaveAdminAccount", Soap.Write(Ns, "message", SaveAdminAccount(
+                        return Soap.Reply(Ns, "IEventRegistration", "SaveAdminAccount", ("message", SaveAdminAccount(
                             Soap.Read<string>(operation, "T", Ns), Soap.Read<AccountSetup>(operation, "accountSetup", Ns))));
                     case Ns + "IEventRegistration/GetDomainPORegistration":
                         organizations.TryGetValue(Soap.Read<string>(operation, "T", Ns) ?? "", out var organization);
-                        return Soap.Reply(Ns, "IEventRegistration", "GetDomainPORegistration", Soap.Write(Ns, "GetDomainPORegistrationResult", organization));
+                        return Soap.Reply(Ns, "IEventRegistration", "GetDomainPORegistration", ("GetDomainPORegistrationResult", organization));
                     case Ns + "IEventRegistration/ReterieveDirectorInfo":
                         directors.TryGetValue(Soap.Read<int>(operation, "DominaKey", Ns), out var director);
-                        return Soap.Reply(Ns, "IEventRegistration", "ReterieveDirectorInfo", Soap.Write(Ns, "ReterieveDirectorInfoResult", director));
+                        return Soap.Reply(Ns, "IEventRegistration", "ReterieveDirectorInfo", ("ReterieveDirectorInfoResult", director));
                     default:
                         throw new InvalidDataException("The action '" + action + "' is not an operation this stand-in serves.");
                 }

@@ -12,7 +12,6 @@ using System.Xml;
 using System.Xml.Linq;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
-using Microsoft.AspNetCore.Hosting.Server.Features;
 using Microsoft.AspNetCore.Http;
 using Microsoft.Extensions.Logging;
 
@@ -31,8 +30,7 @@ namespace Stubs
             var app = builder.Build();
             app.Run(http => Answer(http, operate));
             app.StartAsync().GetAwaiter().GetResult();
-            return (app, app.Services.GetService(typeof(Microsoft.AspNetCore.Hosting.Server.IServer)) is Microsoft.AspNetCore.Hosting.Server.IServer server
-                ? server.Features.Get<IServerAddressesFeature>().Addresses.First() : null);
+            return (app, app.Urls.First());
         }
 
         /// <summary>Reads a request, hands its action and operation element to the service and writes its reply, or a fault.</summary>
@@ -83,10 +81,10 @@ namespace Stubs
 
         public static (XElement, string) Reply<T1>(string ns, string contract, string operation, (string, T1) part1) => Reply(ns, contract, operation, Write(ns, part1.Item1, part1.Item2));
         public static (XElement, string) Reply<T1, T2>(string ns, string contract, string operation, (string, T1) part1, (string, T2) part2) => Reply(ns, contract, operation, Write(ns, part1.Item1, part1.Item2), Write(ns, part2.Item1, part2.Item2));
-        public static (XElement, string) Reply(string ns, string contract, string operation, params XElement[] parts) =>
+        static (XElement, string) Reply(string ns, string contract, string operation, params XElement[] parts) =>
             (new XElement(XName.Get(operation + "Response", ns), parts), ns + contract + "/" + operation + "Response");
 
-        public static XElement Write<T>(string ns, string name, T value)
+        static XElement Write<T>(string ns, string name, T value)
         {
             var document = new XDocument();
             using (var writer = document.CreateWriter())
