@@ -37,11 +37,11 @@ namespace CrmHost
             return null;
         }
 
-        // CRM runs a service made for a user as that user and answers its eq-userid conditions (e.g. on usersettings) with that user's id;
-        // the in-memory organization runs as the user of the service made last
+        // CRM runs a service made for a user as that user (Guid.Empty: the context's user) and answers its eq-userid conditions
+        // (e.g. on usersettings) with that user's id; the in-memory organization runs as the user of the service made last
         public IOrganizationService CreateOrganizationService(Guid? userId)
         {
-            if (userId != null) organization.CallerProperties.CallerId = new EntityReference("systemuser", userId.Value);
+            if (userId != null) organization.CallerProperties.CallerId = new EntityReference("systemuser", userId == Guid.Empty ? context.UserId : userId.Value);
             return service;
         }
     }
@@ -75,6 +75,7 @@ namespace CrmHost
         {
             if (request.Parameters.TryGetValue("Target", out var target) && target is Entity entity) tables.Add(entity.LogicalName);
             if (request.Parameters.TryGetValue("Target", out target) && target is EntityReference reference) tables.Add(reference.LogicalName);
+            if (request is AddListMembersListRequest) tables.Add("listmember");
             if (!(request is RetrieveMultipleRequest retrieve)) return inner.Execute(request);
             var response = new RetrieveMultipleResponse();
             response.Results["EntityCollection"] = RetrieveMultiple(retrieve.Query);

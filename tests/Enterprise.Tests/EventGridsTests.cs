@@ -39,11 +39,13 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void DatesFollowTheTimeZoneOfTheUserNamedInTheInput()
+        public void DatesFollowTheTimeZoneOfTheUserNamedInTheInputOrElseOfTheCallingUser()
         {
             var activities = Data("Call=getAllActivities|eventguid=" + Event + "|userID=22222222-2222-2222-2222-222222222222")["Activities"];
+            var calling = Reply(Run("Call=getAllActivities|eventguid=" + Event, s => s["userId"] = "22222222-2222-2222-2222-222222222222"))["Event_data"]["Activities"];
 
             Assert.Equal(new DateTime(2026, 4, 1, 14, 0, 0), Local(activities[0]["ActivityStringDate"]));
+            Assert.Equal(new DateTime(2026, 4, 1, 14, 0, 0), Local(calling[0]["ActivityStringDate"]));
         }
 
         [Fact]

@@ -40,6 +40,14 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void AListWithoutMembersTakesEveryPickedContact()
+        {
+            var result = Scenario.Run("marketing-list.json", s => s["records"].AsArray().Remove(s["records"].AsArray().Single(r => (string)r["entity"] == "listmember")));
+
+            Assert.Equal(new[] { Anna, Carl, Eva }, result.Changes("created", "listmember").Select(c => c["attributes"]["entityid"].Id()).OrderBy(id => id));
+        }
+
+        [Fact]
         public void ContactsArePickedByEventOrByActivity()
         {
             var contacts = Call($"Call=ContactList|eventguid={Conference}|pageNo=1").AsArray();

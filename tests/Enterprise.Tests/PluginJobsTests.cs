@@ -43,6 +43,44 @@ namespace Enterprise.Tests
             var answer = Assert.Single(result.Changes("updated", "pow_registrationanswer"))["attributes"];
             Assert.Equal((string)created["id"], answer["pow_eventid"].Id());
         }
+
+        [Fact]
+        public void AContactMovedToANewMapRowIsMovedOnFromThere()
+        {
+            const string SlotC = "20000000-0000-0000-0000-000000000003";
+            var scenario = Scenario.Load("series-setup-shared.json");
+            var first = Scenario.Run(scenario);
+            var created = (string)Assert.Single(first.Changes("created", "pow_eventactivitymap"))["id"];
+            scenario.Keep(first);
+            // the series now stands in the new slot, whose map row leads on to slot C of series 3000..03
+            scenario["records"].AsArray().Add(JsonNode.Parse($$"""{ "entity": "appointment", "id": "{{SlotC}}", "attributes": { "pow_registrationid": { "type": "OptionSetValue", "value": 1 } } }"""));
+            scenario["records"].AsArray().Add(JsonNode.Parse($$"""
+                { "entity": "pow_eventactivitymap", "id": "60000000-0000-0000-0000-000000000002", "attributes": {
+                  "pow_eventactivityid": { "type": "EntityReference", "entity": "appointment", "id": "{{NewSlot}}" },
+                  "pow_velnotixseriesid": { "type": "EntityReference", "entity": "pow_velnotixseries", "id": "{{NewSeries}}" },
+                  "pow_activityid": { "type": "EntityReference", "entity": "appointment", "id": "{{SlotC}}" },
+                  "pow_eventid": { "type": "EntityReference", "entity": "pow_velnotixseries", "id": "30000000-0000-0000-0000-000000000003" } } }
+                """));
+            scenario["request"]["target"]["attributes"]["pow_eventactivityid"]["id"] = NewSlot;
+            scenario["request"]["target"]["attributes"]["pow_velnotixseriesid"]["id"] = NewSeries;
+
+            var result = Scenario.Run(scenario);
+
+            Assert.Null(result["error"]);
+            var registration = Assert.Single(result.Changes("updated", "pow_eventactivitymap"));
+            Assert.Equal(created, (string)registration["id"]);
+            Assert.Equal(SlotC, registration["attributes"]["pow_slotid"].Id());
+            Assert.Equal(SlotC, Assert.Single(result.Changes("updated", "pow_registrationanswer"))["attributes"]["pow_eventactivityid"].Id());
+        }
+
+        [Fact]
+        public void AnUpdateOfTheSlotAloneMovesFromTheStoredRecord()
+        {
+            var result = Scenario.Run("series-setup.json", s => s["request"]["target"]["attributes"].AsObject().Remove("pow_velnotixseriesid"));
+
+            Assert.Null(result["error"]);
+            Assert.Equal(NewSlot, Assert.Single(result.Changes("updated", "pow_eventactivitymap"))["attributes"]["pow_slotid"].Id());
+        }
     }
 
     public class FlattenChoicesTests
@@ -69,9 +107,13 @@ namespace Enterprise.Tests
         }
 
         [Fact]
-        public void AnEmptyChoicesFieldEmptiesTheFlatField()
+        public void ClearedChoicesEmptyTheFlatField()
         {
-            var question = Question(Scenario.Run("flatten-choices.json", s => s["request"]["target"]["attributes"]["popz_answerschoices"] = ""));
+            var question = Question(Scenario.Run("flatten-choices.json", s =>
+            {
+                s["step"] = "FlattenChoicesV2: Update of popz_question";
+                s["request"]["target"] = JsonNode.Parse("""{ "entity": "popz_question", "id": "a0000000-0000-0000-0000-000000000001", "attributes": { "popz_answerschoices": null } }""");
+            }));
 
             Assert.Equal("", (string)question["popz_answerschoicesflat"]);
         }

@@ -47,5 +47,19 @@ namespace Enterprise.Tests
             result["changes"].AsArray().Where(c => (string)c["change"] == change && (string)c["entity"] == entity).ToArray();
 
         public static string Id(this JsonNode reference) => (string)reference["id"];
+
+        /// <summary>The scenario's records as the run left them: its changes carried into them.</summary>
+        public static void Keep(this JsonNode scenario, JsonNode result)
+        {
+            var records = scenario["records"].AsArray();
+            foreach (var change in result["changes"].AsArray())
+            {
+                var record = records.FirstOrDefault(r => (string)r["entity"] == (string)change["entity"] && Guid.Parse((string)r["id"]) == Guid.Parse((string)change["id"]));
+                if (record != null && (string)change["change"] != "updated") records.Remove(record);
+                if ((string)change["change"] == "created") records.Add(change.DeepClone());
+                if ((string)change["change"] == "updated")
+                    foreach (var a in change["attributes"].AsObject()) record["attributes"][a.Key] = a.Value?.DeepClone();
+            }
+        }
     }
 }

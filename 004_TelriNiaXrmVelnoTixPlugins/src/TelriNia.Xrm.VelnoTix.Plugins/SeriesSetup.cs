@@ -89,10 +89,10 @@ namespace TelriNia.Xrm.VelnoTix.Plugins
 
                                     tracingService.Trace("pow_activityid" + eventActivityMapId.ToString());
                                     tracingService.Trace("pow_eventid" + eventMapId.ToString());
-                                    tracingService.Trace("eventActivityMap.Id = " + ((EntityReference)entityBeingOperatedOn.Attributes["pow_eventactivityid"]).Id.ToString());
-                                    tracingService.Trace("entityBeingOperatedOn.Id = " + ((EntityReference)entityBeingOperatedOn.Attributes["pow_velnotixseriesid"]).Id.ToString());
+                                    tracingService.Trace("eventActivityMap.Id = " + ((EntityReference)linkSource.Attributes["pow_eventactivityid"]).Id.ToString());
+                                    tracingService.Trace("entityBeingOperatedOn.Id = " + ((EntityReference)linkSource.Attributes["pow_velnotixseriesid"]).Id.ToString());
 
-                                    RetreiveRegistration(service, entityBeingOperatedOn, eventMapId, eventActivityMapId, tracingService, seriesRecord);
+                                    RetreiveRegistration(service, linkSource, eventMapId, eventActivityMapId, tracingService, seriesRecord);
 
                                     entityBeingOperatedOn.Attributes["pow_eventactivityid"] = em.Attributes["pow_activityid"];
                                     entityBeingOperatedOn.Attributes["pow_velnotixseriesid"] = em.Attributes["pow_eventid"];
@@ -157,7 +157,7 @@ namespace TelriNia.Xrm.VelnoTix.Plugins
 
                 LinkEntity linkSet = new LinkEntity();
                 linkSet.LinkFromEntityName = "pow_eventactivitymap";
-                linkSet.LinkFromAttributeName = "pow_eventid";
+                linkSet.LinkFromAttributeName = "pow_eventactivitymapid";
                 linkSet.LinkToEntityName = "pow_contact_pow_eventactivitymap";
                 linkSet.LinkToAttributeName = "pow_eventid";
                 ConditionExpression conditionLink = new ConditionExpression();

@@ -44,7 +44,7 @@ namespace TelriNia.Xrm.VelnoTix.Plugins
 							if (!f8)
 							{
 								string input = "";
-								f8 = !entity.Attributes.Contains(StringTable.GetString(211)) || string.IsNullOrEmpty(entity[StringTable.GetString(211)].ToString());
+								f8 = !entity.Attributes.Contains(StringTable.GetString(211)) || string.IsNullOrEmpty(entity[StringTable.GetString(211)] as string);
 								if (!f8)
 								{
 									input = entity[StringTable.GetString(211)].ToString().Replace(StringTable.GetString(250), "").Replace(StringTable.GetString(253), "");

@@ -65,6 +65,7 @@ namespace VelnoTix.Xrm.Plugins.SyncDataV2
         private void getQuestionTemplate(string templateId, ref string questionType, ref string question, ref string questionData, ref string footNote,
             ref char requiredFG, ref string qImage, IOrganizationService service)
         {
+            if (string.IsNullOrEmpty(templateId)) return;
             var template = service.Retrieve("ca_questiontemplate", new Guid(templateId),
                 new ColumnSet("ca_type", "ca_questiontemplate", "ca_question", "ca_footnote", "ca_required", "ca_image"));
             var type = template.GetAttributeValue<OptionSetValue>("ca_type");
@@ -79,6 +80,7 @@ namespace VelnoTix.Xrm.Plugins.SyncDataV2
         /// <summary>The activity questions made from a question template.</summary>
         private EntityCollection getTemplateQuestions(string templateId, IOrganizationService service)
         {
+            if (string.IsNullOrEmpty(templateId)) return null;
             var query = new QueryExpression("ca_activity_question") { ColumnSet = new ColumnSet("ca_activity_questionid", "ca_group") };
             query.Criteria.AddCondition("ca_questiontemplateid", ConditionOperator.Equal, new Guid(templateId));
             return service.RetrieveMultiple(query);
