@@ -55,10 +55,12 @@ namespace Enterprise.Tests
             foreach (var change in result["changes"].AsArray())
             {
                 var record = records.FirstOrDefault(r => (string)r["entity"] == (string)change["entity"] && Guid.Parse((string)r["id"]) == Guid.Parse((string)change["id"]));
-                if (record != null && (string)change["change"] != "updated") records.Remove(record);
-                if ((string)change["change"] == "created") records.Add(change.DeepClone());
-                if ((string)change["change"] == "updated")
-                    foreach (var a in change["attributes"].AsObject()) record["attributes"][a.Key] = a.Value?.DeepClone();
+                switch ((string)change["change"])
+                {
+                    case "created": records.Add(change.DeepClone()); break;
+                    case "deleted": records.Remove(record); break;
+                    default: foreach (var a in change["attributes"].AsObject()) record["attributes"][a.Key] = a.Value?.DeepClone(); break;
+                }
             }
         }
     }
