@@ -702,7 +702,7 @@ namespace TelriNia.Xrm.PowerPack.BeltaBex.RegistrationExtension.WELRIVIAEventGri
                         }
                         else
                         {
-                            actPriceEnt["popz_pricegoodtill"] = "";
+                            actPriceEnt["popz_pricegoodtill"] = null;
                         }
                         actPriceEnt["popz_forage"] = priceRec.PriceForAge;
 
@@ -713,6 +713,7 @@ namespace TelriNia.Xrm.PowerPack.BeltaBex.RegistrationExtension.WELRIVIAEventGri
             }
             catch (Exception)
             {
+                throw;
             }
 
         }
@@ -880,7 +881,7 @@ namespace TelriNia.Xrm.PowerPack.BeltaBex.RegistrationExtension.WELRIVIAEventGri
                         actEnt.Id = act.ActivityQuestionID;
 
                         actEnt["popz_group"] = act.QuestionGroup;
-                        actEnt["popz_order"] = act.QuestionOrder.Value;
+                        actEnt["popz_order"] = act.QuestionOrder;
                         actEnt["popz_applyto"] = new OptionSetValue(act.ApplyTo);
                         actEnt["popz_questionid"] = new EntityReference("popz_question", act.QuestionID);
 
