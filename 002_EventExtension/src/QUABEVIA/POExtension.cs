@@ -129,9 +129,16 @@ namespace TelriNia.Xrm.Common
 			{
 				string strCookies = (string)ctxt.InputParameters["AuthenticationCookie"];
 
-				if(strCookies.IndexOf(strCookieName + "=") > 0)
+				int nIndex = strCookies.IndexOf(strCookieName + "=");
+
+				while(nIndex > 0 && strCookies[nIndex - 1] != ';' && strCookies[nIndex - 1] != ' ')
 				{
-					strResult = strCookies.Substring(strCookies.IndexOf(strCookieName + "=") + (strCookieName + "=").Length);
+					nIndex = strCookies.IndexOf(strCookieName + "=", nIndex + 1);
+				}
+
+				if(nIndex >= 0)
+				{
+					strResult = strCookies.Substring(nIndex + (strCookieName + "=").Length);
 
 					if(strResult.IndexOf(";") > 0)
 					{
