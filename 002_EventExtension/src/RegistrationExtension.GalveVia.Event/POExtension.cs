@@ -20,7 +20,7 @@ namespace TelriNia.Xrm.Common
 
         public static string ReportError(string strMessage)
         {
-            strMessage = strMessage.Replace("\n", "\\n").Replace("\r", "\\r").Replace("\t", "\\t");
+            strMessage = strMessage.Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("\n", "\\n").Replace("\r", "\\r").Replace("\t", "\\t");
             return "{\"ErrorMessage\":\"" + strMessage + "\",\"Success\":false}";
         }
 
