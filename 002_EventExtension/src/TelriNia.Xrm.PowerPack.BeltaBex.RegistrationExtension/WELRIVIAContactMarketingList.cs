@@ -240,7 +240,7 @@ namespace TelriNia.Xrm.PowerPack.BeltaBex.RegistrationExtension.WELRIVIAContactM
         {
             Dictionary<Guid, string> dictioquestionList = new Dictionary<Guid, string>();
             Dictionary<Guid, string> dictioActivityList = new Dictionary<Guid, string>();
-            if (EventId.Equals("00000000-0000-0000-0000-000000000000") && !ActivityId.Equals("00000000-0000-0000-0000-000000000000"))
+            if (!ActivityId.Equals("00000000-0000-0000-0000-000000000000"))
             {
                 dictioActivityList.Add(new Guid(ActivityId), "");
             }
