@@ -94,9 +94,11 @@ namespace TelriNia.Xrm.VelnoTix.Plugins
 
                                     RetreiveRegistration(service, linkSource, eventMapId, eventActivityMapId, tracingService, seriesRecord);
 
-                                    entityBeingOperatedOn.Attributes["pow_eventactivityid"] = em.Attributes["pow_activityid"];
-                                    entityBeingOperatedOn.Attributes["pow_velnotixseriesid"] = em.Attributes["pow_eventid"];
-                                    service.Update(entityBeingOperatedOn);
+                                    Entity updateTarget = new Entity(entityBeingOperatedOn.LogicalName);
+                                    updateTarget.Id = entityBeingOperatedOn.Id;
+                                    updateTarget.Attributes["pow_eventactivityid"] = em.Attributes["pow_activityid"];
+                                    updateTarget.Attributes["pow_velnotixseriesid"] = em.Attributes["pow_eventid"];
+                                    service.Update(updateTarget);
                                 }
                             }
                         }
