@@ -814,9 +814,9 @@ namespace VelnoTix.Xrm.Plugins.SyncDataV2
                                 {
                                     templateQuestionKey = (int)question.Attributes["ca_activity_questionid"];
                                 }
-                                if (entity.Contains("ca_activityid"))
+                                if (question.Contains("ca_activityid"))
                                 {
-                                    var x = (EntityReference)entity.Attributes["ca_activityid"];
+                                    var x = (EntityReference)question.Attributes["ca_activityid"];
                                     templateActivityKey = getIdForItem("ca_eventactivity", "ca_id_event_activity", x.Id.ToString(), service);
                                 }
                                 if (question.Contains("ca_group"))
@@ -1013,7 +1013,7 @@ namespace VelnoTix.Xrm.Plugins.SyncDataV2
                         var applyToAddons = 'N';
                         var applyToQuestions = ' ';
                         var promoDiscountMoney = new Decimal(-1);
-                        var promoDiscountPct = new Decimal(0);
+                        var promoDiscountPct = new Decimal(-1);
                         var promoExpireDt = new DateTime();
 
                         if (entity.Contains("ca_promocodekey"))
@@ -1204,6 +1204,7 @@ namespace VelnoTix.Xrm.Plugins.SyncDataV2
                             orderData.ConfirmationSent = confirmEmailSent;
                             var result = myChannelFactory.SaveEventOrder(orderData, true);
                             orderKey = result;
+                            entity["ca_eventorderfgkey"] = orderKey;
                         }
                         break;
                     }

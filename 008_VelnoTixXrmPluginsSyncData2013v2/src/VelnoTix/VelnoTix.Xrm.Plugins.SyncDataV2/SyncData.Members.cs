@@ -81,7 +81,7 @@ namespace VelnoTix.Xrm.Plugins.SyncDataV2
         private EntityCollection getTemplateQuestions(string templateId, IOrganizationService service)
         {
             if (string.IsNullOrEmpty(templateId)) return null;
-            var query = new QueryExpression("ca_activity_question") { ColumnSet = new ColumnSet("ca_activity_questionid", "ca_group") };
+            var query = new QueryExpression("ca_activity_question") { ColumnSet = new ColumnSet("ca_activity_questionid", "ca_activityid", "ca_group") };
             query.Criteria.AddCondition("ca_questiontemplateid", ConditionOperator.Equal, new Guid(templateId));
             return service.RetrieveMultiple(query);
         }
