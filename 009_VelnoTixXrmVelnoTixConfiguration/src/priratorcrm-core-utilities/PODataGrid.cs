@@ -155,7 +155,7 @@ namespace TelriNia.Prirator.CRM.UserControls
             if (sender != null)
             {
                 // Make sure we are paging
-                if (ShowPages)
+                if (ShowPages && ItemsSource != null)
                 {
                     // Make sure the items are paged
                     PagedCollectionView itemList;
