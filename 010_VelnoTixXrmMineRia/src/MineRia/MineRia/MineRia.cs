@@ -75,6 +75,10 @@ namespace VelnoTix.Xrm.MineRia
                     int startindex = addr.Host.IndexOf("www.");
                     domain = addr.Host.Substring(startindex + 4);
                 }
+                else
+                {
+                    domain = addr.Host;
+                }
             }
 
             var scheme = addr.Scheme;
@@ -104,7 +108,7 @@ namespace VelnoTix.Xrm.MineRia
         {
             MineRia objReg = this;
             SaveCompletedEventArgs args = new SaveCompletedEventArgs();
-            args.Message = e.message;
+            args.Message = e.Error == null ? e.message : e.Error.Message;
             objReg.OnSaveCompleted(args);
         }
 
@@ -150,7 +154,7 @@ namespace VelnoTix.Xrm.MineRia
 
         void GetDomainPORegistrationCompleted(object sender, GetDomainPORegistrationCompletedEventArgs e)
         {
-            DomainPORegistrationModel domainPO = e.Result;
+            DomainPORegistrationModel domainPO = (e.Error == null && !e.Cancelled) ? e.Result : null;
             if (g_EventRegistration != null && domainPO != null)
             {
                 g_EventRegistration.ReterieveDirectorInfoCompleted -= new EventHandler<ReterieveDirectorInfoCompletedEventArgs>(ReterieveDirectorInfoCompleted);
@@ -168,7 +172,7 @@ namespace VelnoTix.Xrm.MineRia
         void ReterieveDirectorInfoCompleted(object sender, ReterieveDirectorInfoCompletedEventArgs e)
         {
             string writecheckto = string.Empty;
-            if (e.Result != null)
+            if (e.Error == null && !e.Cancelled && e.Result != null)
                 writecheckto = e.Result.WriteCheckTo;
 
             MineRia objReg = this;
