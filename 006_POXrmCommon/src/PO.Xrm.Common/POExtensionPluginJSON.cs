@@ -13,6 +13,7 @@ namespace TelriNia.Xrm.Common
         #region JSON serialization ------------------------------
         public static string ReportError(string strMessage)
         {
+            strMessage = strMessage.Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("\n", "\\n").Replace("\r", "\\r").Replace("\t", "\\t");
             return "{ \"error\" : \"" + strMessage + "\" }";
         }
 
