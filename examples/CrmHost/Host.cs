@@ -201,6 +201,10 @@ namespace CrmHost
                     if (old == null || !old.Contains(a.Key) || !JsonNode.DeepEquals(Values.Write(old[a.Key]), value))
                         attributes[a.Key] = value;
                 }
+                // a column cleared to null is dropped from the record: printed as null
+                if (old != null)
+                    foreach (var a in old.Attributes.Where(a => !now.Contains(a.Key) && !SystemColumns.Contains(a.Key)))
+                        attributes[a.Key] = null;
                 if (old == null || attributes.Count > 0)
                     changes.Add(new JsonObject { ["change"] = old == null ? "created" : "updated", ["entity"] = key.Item1, ["id"] = key.Item2.ToString(), ["attributes"] = attributes });
             }
