@@ -104,6 +104,17 @@ namespace Enterprise.Tests
         }
 
         [Fact]
+        public void APriceSentWithoutItsDateAndAQuestionWithoutItsOrderAreSavedWithThoseCleared()
+        {
+            var price = Run($$"""Call=updateActivityPrice{{User}}|priceData=[{"AcitivityPriceKey":"b0000000-0000-0000-0000-000000000001","PriceDescription":"Early bird","ActivityPrice":35,"GoodThroughDateString":"","PriceForAge":18}]""");
+            var question = Run("""Call=updateActivityQuestion|questionData=[{"ActivityQuestionID":"c1000000-0000-0000-0000-000000000001","QuestionGroup":"Gear","ApplyTo":2,"QuestionID":"c0000000-0000-0000-0000-000000000001"}]""");
+
+            Assert.Equal("""{"popz_price":{"type":"Money","value":35},"popz_pricegoodtill":null}""", Assert.Single(price.Changes("updated", "popz_activityprice"))["attributes"].ToJsonString());
+            Assert.True((bool)Reply(question)["Success"]);
+            Assert.Equal("""{"popz_order":null}""", Assert.Single(question.Changes("updated", "popz_activityquestion"))["attributes"].ToJsonString());
+        }
+
+        [Fact]
         public void ActivitiesAreDeletedByTheirKeys()
         {
             var result = Run("""Call=deleteActivities|activityData=[{"ActivityKey":"a0000000-0000-0000-0000-000000000002"},{"ActivityKey":"a0000000-0000-0000-0000-000000000003"}]""");
@@ -149,6 +160,7 @@ namespace Enterprise.Tests
         [InlineData("Call=getEverything|eventguid=" + Event, "")]
         [InlineData("Call=addActivities|activityData=", "")]
         [InlineData("Call=getAllActivities|eventguid", "Index was outside the bounds of the array.")]
+        [InlineData("""Call=updateActivityPrice|priceData=[{"AcitivityPriceKey":"b0000000-0000-0000-0000-000000000009","ActivityPrice":35}]""", "popz_activityprice with Id b0000000-0000-0000-0000-000000000009 Does Not Exist")]
         public void ACallTheJobCannotServeIsAnsweredUnsuccessfully(string input, string message)
         {
             var result = Run(input);

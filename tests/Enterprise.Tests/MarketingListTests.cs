@@ -83,6 +83,8 @@ namespace Enterprise.Tests
         {
             Assert.Equal(new[] { "00000000-0000-0000-0000-000000000000", "90000000-0000-0000-0000-000000000001" }, Keys(Call($"Call=QuestionList|eventguid={Conference}")["questionlistd"]));
             Assert.Empty(Keys(Call("Call=QuestionList|eventguid=e0000000-0000-0000-0000-000000000003")["questionlistd"]));
+            // picked in order: the event, then one of its activities
+            Assert.Equal(new[] { "00000000-0000-0000-0000-000000000000", "90000000-0000-0000-0000-000000000001" }, Keys(Call($"Call=QuestionList|eventguid={Conference}|activityguid=a0000000-0000-0000-0000-000000000001")["questionlistd"]));
         }
     }
 }

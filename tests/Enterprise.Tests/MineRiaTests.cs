@@ -1,4 +1,6 @@
 using System;
+using System.Net;
+using System.Net.Sockets;
 using System.ServiceModel;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Builder;
@@ -39,6 +41,19 @@ namespace Enterprise.Tests
         public void ATokenWithNoOrganizationReportsEmpty()
         {
             Assert.Equal("", WriteCheckTo(address, "token-nobody-registered"));
+        }
+
+        [Fact]
+        public void AFailedCallIsReportedInsteadOfLeftUnanswered()
+        {
+            // a port nothing listens on
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var nowhere = $"http://127.0.0.1:{((IPEndPoint)listener.LocalEndpoint).Port}/EventRegistration.svc";
+            listener.Stop();
+
+            Assert.Equal("", WriteCheckTo(nowhere, "token-contoso"));
+            Assert.Contains("127.0.0.1", Register(nowhere, "token-contoso", new AccountSetup { Organization = "Contoso" }));
         }
 
         [Fact]
