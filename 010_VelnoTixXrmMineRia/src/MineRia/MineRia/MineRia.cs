@@ -54,9 +54,9 @@ namespace VelnoTix.Xrm.MineRia
                 SaveComplete(this, e);
         }
 
-        public void RegisterWithVelnoTix(string VelnoTixWCFURL, string t, AccountSetup accountSetup, string country, ref string message)
+        public void RegisterWithVelnoTix(string VelnoTixWCFURL, string token, AccountSetup accountSetup, string country, ref string message)
         {
-            BasicHttpBinding endpoint = null;
+            BasicHttpBinding binding = null;
             EndpointAddress address = null;
             string domain = string.Empty;
             Uri addr = null;
@@ -84,25 +84,25 @@ namespace VelnoTix.Xrm.MineRia
             var scheme = addr.Scheme;
             if (scheme == "http")
             {
-                endpoint = new BasicHttpBinding(BasicHttpSecurityMode.None);
+                binding = new BasicHttpBinding(BasicHttpSecurityMode.None);
             }
             else
             {
-                endpoint = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
+                binding = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
             }
             address = new EndpointAddress(addr);
-            endpoint.OpenTimeout = new TimeSpan(2, 0, 0);
-            endpoint.CloseTimeout = new TimeSpan(2, 0, 0);
-            endpoint.ReceiveTimeout = new TimeSpan(2, 0, 0);
-            endpoint.SendTimeout = new TimeSpan(2, 0, 0);
+            binding.OpenTimeout = new TimeSpan(2, 0, 0);
+            binding.CloseTimeout = new TimeSpan(2, 0, 0);
+            binding.ReceiveTimeout = new TimeSpan(2, 0, 0);
+            binding.SendTimeout = new TimeSpan(2, 0, 0);
 
             if (g_EventRegistration == null)
-                g_EventRegistration = new EventRegistrationClient(endpoint, address);
+                g_EventRegistration = new EventRegistrationClient(binding, address);
 
             g_EventRegistration.SaveAdminAccountCompleted -= new EventHandler<SaveAdminAccountCompletedEventArgs>(SaveAdminAccountCompleted);
             g_EventRegistration.SaveAdminAccountCompleted += new EventHandler<SaveAdminAccountCompletedEventArgs>(SaveAdminAccountCompleted);
 
-            g_EventRegistration.SaveAdminAccountAsync(t, domain, accountSetup, country, message);
+            g_EventRegistration.SaveAdminAccountAsync(token, domain, accountSetup, country, message);
         }
         void SaveAdminAccountCompleted(object sender, SaveAdminAccountCompletedEventArgs e)
         {
@@ -112,9 +112,9 @@ namespace VelnoTix.Xrm.MineRia
             objReg.OnSaveCompleted(args);
         }
 
-        public void RetrieveDirectorForDomain(string VelnoTixWCFURL, string t)
+        public void RetrieveDirectorForDomain(string VelnoTixWCFURL, string token)
         {
-            BasicHttpBinding endpoint = null;
+            BasicHttpBinding binding = null;
             EndpointAddress address = null;
             Uri addr = null;
 
@@ -131,25 +131,25 @@ namespace VelnoTix.Xrm.MineRia
             var scheme = addr.Scheme;
             if (scheme == "http")
             {
-                endpoint = new BasicHttpBinding(BasicHttpSecurityMode.None);
+                binding = new BasicHttpBinding(BasicHttpSecurityMode.None);
             }
             else
             {
-                endpoint = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
+                binding = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
             }
             address = new EndpointAddress(addr);
-            endpoint.OpenTimeout = new TimeSpan(2, 0, 0);
-            endpoint.CloseTimeout = new TimeSpan(2, 0, 0);
-            endpoint.ReceiveTimeout = new TimeSpan(2, 0, 0);
-            endpoint.SendTimeout = new TimeSpan(2, 0, 0);
+            binding.OpenTimeout = new TimeSpan(2, 0, 0);
+            binding.CloseTimeout = new TimeSpan(2, 0, 0);
+            binding.ReceiveTimeout = new TimeSpan(2, 0, 0);
+            binding.SendTimeout = new TimeSpan(2, 0, 0);
 
             if (g_EventRegistration == null)
-                g_EventRegistration = new EventRegistrationClient(endpoint, address);
+                g_EventRegistration = new EventRegistrationClient(binding, address);
 
             g_EventRegistration.GetDomainPORegistrationCompleted -= new EventHandler<GetDomainPORegistrationCompletedEventArgs>(GetDomainPORegistrationCompleted);
             g_EventRegistration.GetDomainPORegistrationCompleted += new EventHandler<GetDomainPORegistrationCompletedEventArgs>(GetDomainPORegistrationCompleted);
 
-            g_EventRegistration.GetDomainPORegistrationAsync(t);
+            g_EventRegistration.GetDomainPORegistrationAsync(token);
         }
 
         void GetDomainPORegistrationCompleted(object sender, GetDomainPORegistrationCompletedEventArgs e)
