@@ -525,8 +525,8 @@ namespace TelriNia.Xrm.PowerPack.BeltaBex.RegistrationExtension.WELRIVIAEventGri
                         actEnt["popz_maximumteamsize"] = (act.MaxTeamSize == 0) ? 1 : act.MaxTeamSize;
                         actEnt["popz_displayorder"] = act.DisplayOrder;
 
-                        Guid isCreated = serviceCnx.Create(actEnt);
-                        if (_newRecordID == "") _newRecordID = isCreated.ToString();
+                        Guid createdId = serviceCnx.Create(actEnt);
+                        if (_newRecordID == "") _newRecordID = createdId.ToString();
                     }
                     
                 }
@@ -1426,9 +1426,9 @@ namespace TelriNia.Xrm.PowerPack.BeltaBex.RegistrationExtension.WELRIVIAEventGri
                 var serviceFactory = (IOrganizationServiceFactory)pvdr.GetService(typeof(IOrganizationServiceFactory));
                 var serviceCnx = serviceFactory.CreateOrganizationService(new Guid(UserId));
                 string STDtimeName = dateConversion.GetStandardTimeName(serviceCnx);
-                TimeZoneInfo gmtTimeZone = TimeZoneInfo.FindSystemTimeZoneById(STDtimeName);
+                TimeZoneInfo userTimeZone = TimeZoneInfo.FindSystemTimeZoneById(STDtimeName);
 
-                return TimeZoneInfo.ConvertTimeFromUtc(Convert.ToDateTime(Date), gmtTimeZone);
+                return TimeZoneInfo.ConvertTimeFromUtc(Convert.ToDateTime(Date), userTimeZone);
 
 
             }
@@ -1445,9 +1445,9 @@ namespace TelriNia.Xrm.PowerPack.BeltaBex.RegistrationExtension.WELRIVIAEventGri
                 var serviceFactory = (IOrganizationServiceFactory)pvdr.GetService(typeof(IOrganizationServiceFactory));
                 var serviceCnx = serviceFactory.CreateOrganizationService(new Guid(UserId));
                 string STDtimeName = dateConversion.GetStandardTimeName(serviceCnx);
-                TimeZoneInfo gmtTimeZone = TimeZoneInfo.FindSystemTimeZoneById(STDtimeName);
+                TimeZoneInfo userTimeZone = TimeZoneInfo.FindSystemTimeZoneById(STDtimeName);
 
-                return TimeZoneInfo.ConvertTimeToUtc(Convert.ToDateTime(Date), gmtTimeZone);
+                return TimeZoneInfo.ConvertTimeToUtc(Convert.ToDateTime(Date), userTimeZone);
 
 
             }

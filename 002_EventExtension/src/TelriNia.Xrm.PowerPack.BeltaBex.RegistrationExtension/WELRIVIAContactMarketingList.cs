@@ -347,7 +347,7 @@ namespace TelriNia.Xrm.PowerPack.BeltaBex.RegistrationExtension.WELRIVIAContactM
             int pg = pageNumber;
             string pagingCookie = null;
             EntityCollection result=null;
-            string fetchSkpp = @"<fetch version='1.0' output-format='xml-platform' mapping='logical' distinct='true'>
+            string fetchXml = @"<fetch version='1.0' output-format='xml-platform' mapping='logical' distinct='true'>
 
                   <entity name='popz_registration'>
 	                <attribute name='popz_registrationprice' /> 
@@ -355,12 +355,12 @@ namespace TelriNia.Xrm.PowerPack.BeltaBex.RegistrationExtension.WELRIVIAContactM
 	                  <attribute name='popz_name' /> ";
             if (!new Guid(eventId).Equals(Guid.Empty))
             {
-                fetchSkpp += @"
+                fetchXml += @"
                         <filter type='and'>
 		                    <condition attribute='popz_eventid' operator='eq' uitype='popz_event' value='" + eventId + @"' /> 
 	                    </filter>";
             }
-            fetchSkpp += @"
+            fetchXml += @"
 		 			<filter type='and'>
 						<condition attribute='statuscode' operator='eq' value='1' /> 
 					</filter>
@@ -371,11 +371,11 @@ namespace TelriNia.Xrm.PowerPack.BeltaBex.RegistrationExtension.WELRIVIAContactM
 	                  <attribute name='popz_name' /> ";
             if (!new Guid(activityId).Equals(Guid.Empty))
             {
-                fetchSkpp += @"  <filter type='and'>
+                fetchXml += @"  <filter type='and'>
                                  <condition attribute='popz_eventactivityid' operator='eq' uitype='popz_eventactivity' value='" + activityId + @"' />
                            </filter>";
             }
-            fetchSkpp += @"		
+            fetchXml += @"		
                     <filter type='and'>
 						<condition attribute='statuscode' operator='eq' value='1' /> 
 					</filter>
@@ -403,7 +403,7 @@ namespace TelriNia.Xrm.PowerPack.BeltaBex.RegistrationExtension.WELRIVIAContactM
                 </fetch>";
             do
             {
-                string masterfetch = this.CreateXml(fetchSkpp, pagingCookie, pg, fetchCount);
+                string masterfetch = this.CreateXml(fetchXml, pagingCookie, pg, fetchCount);
                 XmlDocument myfetch = new XmlDocument();
                 myfetch.LoadXml(masterfetch);
                 string QueryForSMaster = myfetch.InnerXml;
@@ -447,7 +447,7 @@ namespace TelriNia.Xrm.PowerPack.BeltaBex.RegistrationExtension.WELRIVIAContactM
             string pagingCookie = null;
             EntityCollection result = null;
 
-            string fetchSkpp = @"<fetch version='1.0' output-format='xml-platform' mapping='logical' distinct='true'>
+            string fetchXml = @"<fetch version='1.0' output-format='xml-platform' mapping='logical' distinct='true'>
                   <entity name='popz_registrationanswer'> 
                             <filter type='and'>
                                 <condition attribute='statuscode' operator='eq' value='1' />
@@ -456,20 +456,20 @@ namespace TelriNia.Xrm.PowerPack.BeltaBex.RegistrationExtension.WELRIVIAContactM
             {
                 if (!string.IsNullOrWhiteSpace(Answer))
                 {
-                    fetchSkpp += @"  <filter type='and'>";
+                    fetchXml += @"  <filter type='and'>";
                     
                     if (QuesOperator.Contains("like"))
-                        fetchSkpp += @"  <condition attribute='popz_answer' operator='" + SecurityElement.Escape(QuesOperator) + "' value='%" + SecurityElement.Escape(Answer) + "%' />";
+                        fetchXml += @"  <condition attribute='popz_answer' operator='" + SecurityElement.Escape(QuesOperator) + "' value='%" + SecurityElement.Escape(Answer) + "%' />";
                     else
-                        fetchSkpp += @"  <condition attribute='popz_answer' operator='" + SecurityElement.Escape(QuesOperator) + "' value='" + SecurityElement.Escape(Answer) + @"' />";
-                    fetchSkpp += @"  </filter>";
+                        fetchXml += @"  <condition attribute='popz_answer' operator='" + SecurityElement.Escape(QuesOperator) + "' value='" + SecurityElement.Escape(Answer) + @"' />";
+                    fetchXml += @"  </filter>";
                 }
-                fetchSkpp += @"  <filter type='and'>
+                fetchXml += @"  <filter type='and'>
                                 <condition attribute='popz_name' operator='like' value='%" + SecurityElement.Escape(Question) + @"%' />
                            </filter>";
             }
                          
-                fetchSkpp+= @"
+                fetchXml+= @"
                 <link-entity name='contact' from='contactid' to='popz_participantid' visible='false' link-type='inner' alias='c'>
       	                <attribute name='contactid' />
 		                <attribute name='lastname' /> 
@@ -499,11 +499,11 @@ namespace TelriNia.Xrm.PowerPack.BeltaBex.RegistrationExtension.WELRIVIAContactM
 			                </filter> ";
             if (!new Guid(ActivityId).Equals(Guid.Empty))
             {
-                fetchSkpp += @"  <filter type='and'>
+                fetchXml += @"  <filter type='and'>
                                  <condition attribute='popz_eventactivityid' operator='eq' uitype='popz_eventactivity' value='" + ActivityId + @"' />
                            </filter>";
             }
-            fetchSkpp += @"
+            fetchXml += @"
 		                </link-entity>
 	  
                     </link-entity>
@@ -512,7 +512,7 @@ namespace TelriNia.Xrm.PowerPack.BeltaBex.RegistrationExtension.WELRIVIAContactM
                 </fetch>";
             do
             {
-                string masterfetch = this.CreateXml(fetchSkpp, pagingCookie, pg, fetchCount);
+                string masterfetch = this.CreateXml(fetchXml, pagingCookie, pg, fetchCount);
                 XmlDocument myfetch = new XmlDocument();
                 myfetch.LoadXml(masterfetch);
                 string QueryForData = myfetch.InnerXml;
@@ -629,14 +629,14 @@ namespace TelriNia.Xrm.PowerPack.BeltaBex.RegistrationExtension.WELRIVIAContactM
                 EntityName = "contact",
                 ColumnSet = new ColumnSet("contactid")
             };
-            var entityAlias = new LinkEntity()
+            var listMemberLink = new LinkEntity()
             {
                 LinkFromEntityName = "contact",
                 LinkFromAttributeName = "contactid",
                 LinkToEntityName = "listmember",
                 LinkToAttributeName = "entityid",
             };
-            var entityAlias2 = new LinkEntity()
+            var listLink = new LinkEntity()
             {
                 LinkFromEntityName = "listmember",
                 LinkFromAttributeName = "listid",
@@ -657,13 +657,13 @@ namespace TelriNia.Xrm.PowerPack.BeltaBex.RegistrationExtension.WELRIVIAContactM
                 Operator = Microsoft.Xrm.Sdk.Query.ConditionOperator.Equal
             };
             queryConExp2.Values.Add(MarketingListId);
-            entityAlias2.LinkCriteria = new FilterExpression();
-            entityAlias2.LinkCriteria.Conditions.Add(queryConExp2);
+            listLink.LinkCriteria = new FilterExpression();
+            listLink.LinkCriteria.Conditions.Add(queryConExp2);
             var filterContacts = new FilterExpression();
             filterContacts.Conditions.Add(queryConExp);
             QERelContactList.Criteria = filterContacts;
-            entityAlias.LinkEntities.Add(entityAlias2);
-            QERelContactList.LinkEntities.Add(entityAlias);
+            listMemberLink.LinkEntities.Add(listLink);
+            QERelContactList.LinkEntities.Add(listMemberLink);
 
             var erRelshipResults = service.RetrieveMultiple(QERelContactList);
             List<Guid> _newList = new List<Guid>();
@@ -671,8 +671,8 @@ namespace TelriNia.Xrm.PowerPack.BeltaBex.RegistrationExtension.WELRIVIAContactM
             {
                 foreach (Guid conGud in _ContactIDsList)
                 {
-                    List<Entity> mRequest = erRelshipResults.Entities.Where(p => p.Id.CompareTo(conGud) == 0).ToList();
-                    if (mRequest == null || mRequest.Count == 0)
+                    List<Entity> existingMembers = erRelshipResults.Entities.Where(p => p.Id.CompareTo(conGud) == 0).ToList();
+                    if (existingMembers == null || existingMembers.Count == 0)
                         _newList.Add(conGud);
                 }
             }
