@@ -185,14 +185,14 @@ namespace TelriNia.Xrm.PowerPack.Configuration
             query.Criteria.AddCondition(new ConditionExpression("name", ConditionOperator.Equal, strPluginAssemblyName));
 
             //Assembly to Plugin Type
-            LinkEntity linkPlugInToStep = new LinkEntity("pluginassembly", "plugintype", "pluginassemblyid", "pluginassemblyid", JoinOperator.Inner);
-            query.LinkEntities.Add(linkPlugInToStep);
+            LinkEntity linkAssemblyToPluginType = new LinkEntity("pluginassembly", "plugintype", "pluginassemblyid", "pluginassemblyid", JoinOperator.Inner);
+            query.LinkEntities.Add(linkAssemblyToPluginType);
 
             //Plugin Type to Step
-            var linkCaseStep = new LinkEntity("plugintype", "sdkmessageprocessingstep", "plugintypeid", "plugintypeid", JoinOperator.Inner);
-            linkCaseStep.Columns = new ColumnSet("sdkmessageprocessingstepid");
-            linkCaseStep.EntityAlias = "step";
-            linkPlugInToStep.LinkEntities.Add(linkCaseStep);
+            var linkPluginTypeToStep = new LinkEntity("plugintype", "sdkmessageprocessingstep", "plugintypeid", "plugintypeid", JoinOperator.Inner);
+            linkPluginTypeToStep.Columns = new ColumnSet("sdkmessageprocessingstepid");
+            linkPluginTypeToStep.EntityAlias = "step";
+            linkAssemblyToPluginType.LinkEntities.Add(linkPluginTypeToStep);
 
             EntityCollection ec = m_svc.RetrieveMultiple(query);
 
