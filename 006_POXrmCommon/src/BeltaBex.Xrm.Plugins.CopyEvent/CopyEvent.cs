@@ -45,8 +45,8 @@ namespace BeltaBex.Xrm.Plugins.CopyEvent
                 if (ent == null)
                     return "BeltaBex.Xrm.Plugins.CopyEvent - Source Event Record was not found.";
 
-                Guid temp = CreateEvent(ent, strarray[1].Trim(), ref service);
-                if (temp == Guid.Empty)
+                Guid newEventId = CreateEvent(ent, strarray[1].Trim(), ref service);
+                if (newEventId == Guid.Empty)
                     return "BeltaBex.Xrm.Plugins.CopyEvent - Unexpected Create Event error.";
 
                 #region StatusSchedule
@@ -54,7 +54,7 @@ namespace BeltaBex.Xrm.Plugins.CopyEvent
                 if (sscol == null)
                     return "BeltaBex.Xrm.Plugins.CopyEvent - Error trying to retrieve Correspondence Record collection";
 
-                bool ctsuccess = CreateSS(temp, sscol, ref service);
+                bool ctsuccess = CreateSS(newEventId, sscol, ref service);
                 if (!ctsuccess)
                     return "BeltaBex.Xrm.Plugins.CopyEvent - Error trying to create Status Schedule record(s)";
                 #endregion
@@ -64,7 +64,7 @@ namespace BeltaBex.Xrm.Plugins.CopyEvent
                 if (sccol == null)
                     return "BeltaBex.Xrm.Plugins.CopyEvent - Error trying to retrieve Correspondence Record collection";
 
-                ctsuccess = CreateSC(temp, sccol, ref service);
+                ctsuccess = CreateSC(newEventId, sccol, ref service);
                 if (!ctsuccess)
                     return "BeltaBex.Xrm.Plugins.CopyEvent - Error trying to create Correspondence record(s)";
                 #endregion
@@ -74,7 +74,7 @@ namespace BeltaBex.Xrm.Plugins.CopyEvent
                 if (entcol == null)
                     return "BeltaBex.Xrm.Plugins.CopyEvent - Error trying to retrieve Event Item Record collection";
 
-                bool ceisuccess = CreateEI(temp, entcol, ref service);
+                bool ceisuccess = CreateEI(newEventId, entcol, ref service);
                 if (!ceisuccess)
                     return "BeltaBex.Xrm.Plugins.CopyEvent - Error trying to create Event Item record(s)";
                 #endregion
@@ -84,12 +84,12 @@ namespace BeltaBex.Xrm.Plugins.CopyEvent
                 if (sfcol == null)
                     return "BeltaBex.Xrm.Plugins.CopyEvent - Error trying to retrieve Survey Followup Record collection";
 
-                bool csfsuccess = CreateSF(temp, sfcol, ref service);
+                bool csfsuccess = CreateSF(newEventId, sfcol, ref service);
                 if (!csfsuccess)
                     return "BeltaBex.Xrm.Plugins.CopyEvent - Error trying to create Survey Followup record(s)";
                 #endregion
 
-                return "BeltaBex.Xrm.Plugins.CopyEvent - " + temp.ToString();
+                return "BeltaBex.Xrm.Plugins.CopyEvent - " + newEventId.ToString();
             }
             catch (FaultException<OrganizationServiceFault> ex)
             {
@@ -154,7 +154,7 @@ namespace BeltaBex.Xrm.Plugins.CopyEvent
             }
         }
 
-        private Guid CreateEvent(Entity inputevententity, string parameterbulkentity, ref IOrganizationService service)
+        private Guid CreateEvent(Entity inputevententity, string newEventName, ref IOrganizationService service)
         {
             //input string = New Event Name
 
@@ -169,7 +169,7 @@ namespace BeltaBex.Xrm.Plugins.CopyEvent
                 eventtype.LogicalName = inputevententity.GetAttributeValue<EntityReference>("pz_eventtype").LogicalName;
                 eventtype.Id = inputevententity.GetAttributeValue<EntityReference>("pz_eventtype").Id;
 
-                entity["pz_name"] = parameterbulkentity;
+                entity["pz_name"] = newEventName;
                 entity["pz_eventtype"] = eventtype;
 
                 if (inputevententity.Attributes.Contains("pz_eventstart"))
@@ -337,20 +337,20 @@ namespace BeltaBex.Xrm.Plugins.CopyEvent
             {
                 EntityCollection entcol = null;
 
-                // Instantiate QueryExpression QEInit
-                QueryExpression QEInit = new QueryExpression("pz_sourceitemstatus");
+                // Instantiate QueryExpression QESourceItemStatus
+                QueryExpression QESourceItemStatus = new QueryExpression("pz_sourceitemstatus");
 
 
-                QEInit.ColumnSet = new ColumnSet(new string[] { 
+                QESourceItemStatus.ColumnSet = new ColumnSet(new string[] { 
                     "pz_name",
                     "pz_target",
                     "pz_targettype"
                 });
 
-                // Define filter QEInit.Criteria
-                QEInit.Criteria.AddCondition("pz_eventid", ConditionOperator.Equal,localrecordguid);
+                // Define filter QESourceItemStatus.Criteria
+                QESourceItemStatus.Criteria.AddCondition("pz_eventid", ConditionOperator.Equal,localrecordguid);
 
-                entcol = service.RetrieveMultiple(QEInit);
+                entcol = service.RetrieveMultiple(QESourceItemStatus);
 
                 return entcol;
             }
@@ -399,11 +399,11 @@ namespace BeltaBex.Xrm.Plugins.CopyEvent
             {
                 EntityCollection entcol = null;
 
-                // Instantiate QueryExpression QEscale
-                QueryExpression QEscale = new QueryExpression("pz_eventsurveyfollowup");
+                // Instantiate QueryExpression QEFollowup
+                QueryExpression QEFollowup = new QueryExpression("pz_eventsurveyfollowup");
 
 
-                QEscale.ColumnSet = new ColumnSet(new string[] { 
+                QEFollowup.ColumnSet = new ColumnSet(new string[] { 
                     "pz_name",
                     "pz_followupmessage",
                     "pz_target",
@@ -417,10 +417,10 @@ namespace BeltaBex.Xrm.Plugins.CopyEvent
                     "pz_daysfromeventenddate"
                 });
 
-                // Define filter QEscale.Criteria
-                QEscale.Criteria.AddCondition("pz_eventid", ConditionOperator.Equal, localrecordguid);
+                // Define filter QEFollowup.Criteria
+                QEFollowup.Criteria.AddCondition("pz_eventid", ConditionOperator.Equal, localrecordguid);
 
-                entcol = service.RetrieveMultiple(QEscale);
+                entcol = service.RetrieveMultiple(QEFollowup);
 
                 return entcol;
             }
@@ -522,7 +522,7 @@ namespace BeltaBex.Xrm.Plugins.CopyEvent
 
                     entity["pz_eventid"] = new EntityReference("pz_event", localrecordguid);
 
-                    Guid temp = service.Create(entity);
+                    service.Create(entity);
                 }
 
                 return true;
@@ -551,7 +551,7 @@ namespace BeltaBex.Xrm.Plugins.CopyEvent
 
                     entity["pz_eventid"] = new EntityReference("pz_event", localrecordguid);
 
-                    Guid temp = service.Create(entity);
+                    service.Create(entity);
                 }
 
                 return true;
@@ -592,7 +592,7 @@ namespace BeltaBex.Xrm.Plugins.CopyEvent
 
                     entity["pz_event"] = new EntityReference("pz_event", localrecordguid);
 
-                    Guid temp = service.Create(entity);
+                    service.Create(entity);
                 }
 
                 return true;
@@ -637,13 +637,13 @@ namespace BeltaBex.Xrm.Plugins.CopyEvent
 
                     entity["pz_eventid"] = new EntityReference("pz_event", localrecordguid);
 
-                    Guid temp = service.Create(entity);
+                    Guid newFollowupId = service.Create(entity);
 
                     EntityCollection facol = RetrieveFARecords(ent.Id, ref service);
                     if (localsfcol == null)
                         throw new Exception("BeltaBex.Xrm.Plugins.CopyEvent - Error trying to retrieve Followup Action Record collection");
 
-                    bool cfasuccess = CreateFA(temp, facol, ref service);
+                    bool cfasuccess = CreateFA(newFollowupId, facol, ref service);
                     if (!cfasuccess)
                         throw new Exception("BeltaBex.Xrm.Plugins.CopyEvent - Error trying to create Followup Action record(s)");
 
@@ -651,7 +651,7 @@ namespace BeltaBex.Xrm.Plugins.CopyEvent
                     if (fpcol == null)
                         throw new Exception("BeltaBex.Xrm.Plugins.CopyEvent - Error trying to retrieve Followup Payment Record collection");
 
-                    bool cfpsuccess = CreateFP(temp, fpcol, ref service);
+                    bool cfpsuccess = CreateFP(newFollowupId, fpcol, ref service);
                     if (!cfpsuccess)
                         throw new Exception("BeltaBex.Xrm.Plugins.CopyEvent - Error trying to create Followup Payment record(s)");
                 }
@@ -719,7 +719,7 @@ namespace BeltaBex.Xrm.Plugins.CopyEvent
 
                     entity["pz_surveyfollowupid"] = new EntityReference("pz_eventsurveyfollowup", localfollowupguid);
 
-                    Guid temp = service.Create(entity);
+                    service.Create(entity);
                 }
 
                 return true;
