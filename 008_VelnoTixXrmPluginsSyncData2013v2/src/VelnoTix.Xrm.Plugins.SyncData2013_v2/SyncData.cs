@@ -60,7 +60,7 @@ namespace VelnoTix.Xrm.Plugins.SyncDataV2
             {
                 var myBinding = new BasicHttpBinding(BasicHttpSecurityMode.Transport);
                 var myEndpoint = new EndpointAddress(client_web_service_url);
-                var myChannelFactory = new EventClient(myBinding, myEndpoint);
+                var eventClient = new EventClient(myBinding, myEndpoint);
 
                 validateLicense(localContext, service, tracingService);
                 license_key = getLicenseKey(service, tracingService);
@@ -97,12 +97,12 @@ namespace VelnoTix.Xrm.Plugins.SyncDataV2
                                 waiverDesc = waiverDesc.Replace("'", "&#39;");
                             }
                             waiverData.WaiverDesc = waiverDesc;
-                            var result = myChannelFactory.SaveWaiver(waiverData, false);
+                            var result = eventClient.SaveWaiver(waiverData, false);
                         }
                         else if (localContext.MessageName == "Create")
                         {
                             waiverData.WaiverDesc = waiverDesc;
-                            waiverKey = myChannelFactory.SaveWaiver(waiverData, true);
+                            waiverKey = eventClient.SaveWaiver(waiverData, true);
                             entity["ca_waiverkey"] = waiverKey;
                         }
                         break;
@@ -350,7 +350,7 @@ namespace VelnoTix.Xrm.Plugins.SyncDataV2
                                 throw new InvalidPluginExecutionException("Short name cannot be longer than 25 characters.");
                             if (Regex.IsMatch(eventShortName, "[^a-z0-9]", RegexOptions.IgnoreCase))
                                 throw new InvalidPluginExecutionException("Short name may only contain letters and numbers.");
-                            var shortNameCount = myChannelFactory.ValidateShortName(license_key, eventKey, eventShortName);
+                            var shortNameCount = eventClient.ValidateShortName(license_key, eventKey, eventShortName);
                             if (shortNameCount > 0)
                                 throw new InvalidPluginExecutionException("Short name is already in use.");
                         }
@@ -429,11 +429,11 @@ namespace VelnoTix.Xrm.Plugins.SyncDataV2
                         tracingService.Trace(localContext.MessageName);
                         if (localContext.MessageName == "Update")
                         {
-                            var result = myChannelFactory.SaveEvent(eventData, false);
+                            var result = eventClient.SaveEvent(eventData, false);
                         }
                         else if (localContext.MessageName == "Create")
                         {
-                            eventKey = myChannelFactory.SaveEvent(eventData, true);
+                            eventKey = eventClient.SaveEvent(eventData, true);
                             entity["ca_customeventid"] = eventKey;
                         }
                         tracingService.Trace("saved event: " + eventKey);
@@ -591,7 +591,7 @@ namespace VelnoTix.Xrm.Plugins.SyncDataV2
                             activityData.ActivityLocation = activityLocation;
                             activityData.ActivityBtnFg = activityBtnFg;
                             activityData.ActivityPfeeFg = activityPfeeFg;
-                            var result = myChannelFactory.SaveEventActivity(activityData, false);
+                            var result = eventClient.SaveEventActivity(activityData, false);
                         }
                         else if (localContext.MessageName == "Create")
                         {
@@ -600,7 +600,7 @@ namespace VelnoTix.Xrm.Plugins.SyncDataV2
                             activityData.ActivityName = activityName;
                             activityData.ActivityDesc = activityDesc;
                             activityData.ActivityLocation = activityLocation;
-                            activityKey = myChannelFactory.SaveEventActivity(activityData, true);
+                            activityKey = eventClient.SaveEventActivity(activityData, true);
                             entity["ca_id_event_activity"] = activityKey;
                         }
                         tracingService.Trace("finished saving activity");
@@ -687,15 +687,15 @@ namespace VelnoTix.Xrm.Plugins.SyncDataV2
                             qImage = "";
                         }
 
-                        var data3 = new ActivityQuestion();
-                        data3.LicenseKey = license_key;
-                        data3.ActivityQuestionKey = activityQId;
-                        data3.ActivityKey = activityID;
-                        data3.ApplyTo = applyTo;
-                        data3.QuestionType = questionType;
-                        data3.QuestionSort = questionSort;
-                        data3.UniqueFg = uniqueFG;
-                        data3.RequiredFg = requiredFG;
+                        var activityQuestionData = new ActivityQuestion();
+                        activityQuestionData.LicenseKey = license_key;
+                        activityQuestionData.ActivityQuestionKey = activityQId;
+                        activityQuestionData.ActivityKey = activityID;
+                        activityQuestionData.ApplyTo = applyTo;
+                        activityQuestionData.QuestionType = questionType;
+                        activityQuestionData.QuestionSort = questionSort;
+                        activityQuestionData.UniqueFg = uniqueFG;
+                        activityQuestionData.RequiredFg = requiredFG;
                         if (localContext.MessageName == "Update")
                         {
                             questionData = escapeQuotes(questionData);
@@ -703,21 +703,21 @@ namespace VelnoTix.Xrm.Plugins.SyncDataV2
                             Activity_Question = escapeQuotes(Activity_Question);
                             questionGroup = escapeQuotes(questionGroup);
                             qImage = escapeQuotes(qImage);
-                            data3.QuestionData = questionData;
-                            data3.FootNote = footNote;
-                            data3.Activity_Question = Activity_Question;
-                            data3.QuestionGroup = questionGroup;
-                            data3.QuestionImage = qImage;
-                            var result = myChannelFactory.SaveActivityQuestion(data3, false);
+                            activityQuestionData.QuestionData = questionData;
+                            activityQuestionData.FootNote = footNote;
+                            activityQuestionData.Activity_Question = Activity_Question;
+                            activityQuestionData.QuestionGroup = questionGroup;
+                            activityQuestionData.QuestionImage = qImage;
+                            var result = eventClient.SaveActivityQuestion(activityQuestionData, false);
                         }
                         else if (localContext.MessageName == "Create")
                         {
-                            data3.QuestionData = questionData;
-                            data3.FootNote = footNote;
-                            data3.Activity_Question = Activity_Question;
-                            data3.QuestionGroup = questionGroup;
-                            data3.QuestionImage = qImage;
-                            activityQId = myChannelFactory.SaveActivityQuestion(data3, true);
+                            activityQuestionData.QuestionData = questionData;
+                            activityQuestionData.FootNote = footNote;
+                            activityQuestionData.Activity_Question = Activity_Question;
+                            activityQuestionData.QuestionGroup = questionGroup;
+                            activityQuestionData.QuestionImage = qImage;
+                            activityQId = eventClient.SaveActivityQuestion(activityQuestionData, true);
                             entity["ca_activity_questionid"] = activityQId;
                         }
                         break;
@@ -837,7 +837,7 @@ namespace VelnoTix.Xrm.Plugins.SyncDataV2
                                 templateData.UniqueFg = uniqueFG;
                                 templateData.QuestionImage = qImage;
                                 templateData.RequiredFg = requiredFG;
-                                myChannelFactory.SaveActivityQuestion(templateData, false);
+                                eventClient.SaveActivityQuestion(templateData, false);
                             }
                         }
                         break;
@@ -911,23 +911,23 @@ namespace VelnoTix.Xrm.Plugins.SyncDataV2
                                 price = 0;
                         }
 
-                        var data2 = new ActivityPrice();
-                        data2.LicenseKey = license_key;
-                        data2.PriceKey = priceKey;
-                        data2.ActivityKey = activityID2;
-                        data2.PriceLastDt = priceLastDt;
-                        data2.PriceAge = priceAge;
-                        data2.Price = price;
+                        var activityPriceData = new ActivityPrice();
+                        activityPriceData.LicenseKey = license_key;
+                        activityPriceData.PriceKey = priceKey;
+                        activityPriceData.ActivityKey = activityID2;
+                        activityPriceData.PriceLastDt = priceLastDt;
+                        activityPriceData.PriceAge = priceAge;
+                        activityPriceData.Price = price;
                         if (localContext.MessageName == "Update")
                         {
                             priceDesc = escapeQuotes(priceDesc);
-                            data2.PriceDesc = priceDesc;
-                            var result = myChannelFactory.SaveActivityPrice(data2, false);
+                            activityPriceData.PriceDesc = priceDesc;
+                            var result = eventClient.SaveActivityPrice(activityPriceData, false);
                         }
                         else if (localContext.MessageName == "Create")
                         {
-                            data2.PriceDesc = priceDesc;
-                            priceKey = myChannelFactory.SaveActivityPrice(data2, true);
+                            activityPriceData.PriceDesc = priceDesc;
+                            priceKey = eventClient.SaveActivityPrice(activityPriceData, true);
                             entity["ca_activity_discountid"] = priceKey;
                         }
                         break;
@@ -979,24 +979,24 @@ namespace VelnoTix.Xrm.Plugins.SyncDataV2
                             sectionDescription = entity.Attributes["ca_sectionimage"].ToString();
                         }
                         tracingService.Trace("sectionDescription: " + sectionDescription);
-                        var data4 = new EventContent();
-                        data4.EventDescriptionKey = eventContentKey;
-                        data4.EventKey = eventID;
-                        data4.SectionOrder = sectionOrder;
-                        data4.LicenseKey = license_key;
+                        var eventContentData = new EventContent();
+                        eventContentData.EventDescriptionKey = eventContentKey;
+                        eventContentData.EventKey = eventID;
+                        eventContentData.SectionOrder = sectionOrder;
+                        eventContentData.LicenseKey = license_key;
                         if (localContext.MessageName == "Update")
                         {
                             sectionLabel = escapeQuotes(sectionLabel);
                             sectionDescription = escapeQuotes(sectionDescription);
-                            data4.SectionLabel = sectionLabel;
-                            data4.SectionDescription = sectionDescription;
-                            var result = myChannelFactory.SaveEventContent(data4, false);
+                            eventContentData.SectionLabel = sectionLabel;
+                            eventContentData.SectionDescription = sectionDescription;
+                            var result = eventClient.SaveEventContent(eventContentData, false);
                         }
                         else if (localContext.MessageName == "Create")
                         {
-                            data4.SectionLabel = sectionLabel;
-                            data4.SectionDescription = sectionDescription;
-                            eventContentKey = myChannelFactory.SaveEventContent(data4, true);
+                            eventContentData.SectionLabel = sectionLabel;
+                            eventContentData.SectionDescription = sectionDescription;
+                            eventContentKey = eventClient.SaveEventContent(eventContentData, true);
                             entity["ca_eventcontentkey"] = eventContentKey;
                         }
                         tracingService.Trace("finished saving section");
@@ -1150,12 +1150,12 @@ namespace VelnoTix.Xrm.Plugins.SyncDataV2
                         {
                             promoCode = escapeQuotes(promoCode);
                             data.PromoCode = promoCode;
-                            myChannelFactory.SavePromotionCode(data, false);
+                            eventClient.SavePromotionCode(data, false);
                         }
                         else if (localContext.MessageName == "Create")
                         {
                             data.PromoCode = promoCode;
-                            promoKey = myChannelFactory.SavePromotionCode(data, true);
+                            promoKey = eventClient.SavePromotionCode(data, true);
                             entity["ca_promocodekey"] = promoKey;
                         }
                         break;
@@ -1197,12 +1197,12 @@ namespace VelnoTix.Xrm.Plugins.SyncDataV2
                         if (localContext.MessageName == "Update")
                         {
                             orderData.ConfirmationSent = confirmEmailSent;
-                            var result = myChannelFactory.SaveEventOrder(orderData, false);
+                            var result = eventClient.SaveEventOrder(orderData, false);
                         }
                         else if (localContext.MessageName == "Create")
                         {
                             orderData.ConfirmationSent = confirmEmailSent;
-                            var result = myChannelFactory.SaveEventOrder(orderData, true);
+                            var result = eventClient.SaveEventOrder(orderData, true);
                             orderKey = result;
                             entity["ca_eventorderfgkey"] = orderKey;
                         }
@@ -1349,12 +1349,12 @@ namespace VelnoTix.Xrm.Plugins.SyncDataV2
                         {
                             discountDesc = escapeQuotes(discountDesc);
                             data.DiscountDesc = discountDesc;
-                            myChannelFactory.SaveDiscountRule(data, false);
+                            eventClient.SaveDiscountRule(data, false);
                         }
                         else if (localContext.MessageName == "Create")
                         {
                             data.DiscountDesc = discountDesc;
-                            discountKey = myChannelFactory.SaveDiscountRule(data, true);
+                            discountKey = eventClient.SaveDiscountRule(data, true);
                             entity["ca_activity_discountsid"] = discountKey;
                         }
                         break;
