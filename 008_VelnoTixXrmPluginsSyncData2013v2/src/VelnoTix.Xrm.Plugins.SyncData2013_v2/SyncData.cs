@@ -97,7 +97,7 @@ namespace VelnoTix.Xrm.Plugins.SyncDataV2
                                 waiverDesc = waiverDesc.Replace("'", "&#39;");
                             }
                             waiverData.WaiverDesc = waiverDesc;
-                            var result = eventClient.SaveWaiver(waiverData, false);
+                            eventClient.SaveWaiver(waiverData, false);
                         }
                         else if (localContext.MessageName == "Create")
                         {
@@ -429,7 +429,7 @@ namespace VelnoTix.Xrm.Plugins.SyncDataV2
                         tracingService.Trace(localContext.MessageName);
                         if (localContext.MessageName == "Update")
                         {
-                            var result = eventClient.SaveEvent(eventData, false);
+                            eventClient.SaveEvent(eventData, false);
                         }
                         else if (localContext.MessageName == "Create")
                         {
@@ -591,7 +591,7 @@ namespace VelnoTix.Xrm.Plugins.SyncDataV2
                             activityData.ActivityLocation = activityLocation;
                             activityData.ActivityBtnFg = activityBtnFg;
                             activityData.ActivityPfeeFg = activityPfeeFg;
-                            var result = eventClient.SaveEventActivity(activityData, false);
+                            eventClient.SaveEventActivity(activityData, false);
                         }
                         else if (localContext.MessageName == "Create")
                         {
@@ -708,7 +708,7 @@ namespace VelnoTix.Xrm.Plugins.SyncDataV2
                             activityQuestionData.Activity_Question = Activity_Question;
                             activityQuestionData.QuestionGroup = questionGroup;
                             activityQuestionData.QuestionImage = qImage;
-                            var result = eventClient.SaveActivityQuestion(activityQuestionData, false);
+                            eventClient.SaveActivityQuestion(activityQuestionData, false);
                         }
                         else if (localContext.MessageName == "Create")
                         {
@@ -922,7 +922,7 @@ namespace VelnoTix.Xrm.Plugins.SyncDataV2
                         {
                             priceDesc = escapeQuotes(priceDesc);
                             activityPriceData.PriceDesc = priceDesc;
-                            var result = eventClient.SaveActivityPrice(activityPriceData, false);
+                            eventClient.SaveActivityPrice(activityPriceData, false);
                         }
                         else if (localContext.MessageName == "Create")
                         {
@@ -990,7 +990,7 @@ namespace VelnoTix.Xrm.Plugins.SyncDataV2
                             sectionDescription = escapeQuotes(sectionDescription);
                             eventContentData.SectionLabel = sectionLabel;
                             eventContentData.SectionDescription = sectionDescription;
-                            var result = eventClient.SaveEventContent(eventContentData, false);
+                            eventClient.SaveEventContent(eventContentData, false);
                         }
                         else if (localContext.MessageName == "Create")
                         {
@@ -1197,13 +1197,12 @@ namespace VelnoTix.Xrm.Plugins.SyncDataV2
                         if (localContext.MessageName == "Update")
                         {
                             orderData.ConfirmationSent = confirmEmailSent;
-                            var result = eventClient.SaveEventOrder(orderData, false);
+                            eventClient.SaveEventOrder(orderData, false);
                         }
                         else if (localContext.MessageName == "Create")
                         {
                             orderData.ConfirmationSent = confirmEmailSent;
-                            var result = eventClient.SaveEventOrder(orderData, true);
-                            orderKey = result;
+                            orderKey = eventClient.SaveEventOrder(orderData, true);
                             entity["ca_eventorderfgkey"] = orderKey;
                         }
                         break;
