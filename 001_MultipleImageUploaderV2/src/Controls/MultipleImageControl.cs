@@ -47,7 +47,7 @@ namespace MultipleImageUploaderV2.Controls
         Grid _grdDisplay;
         Image _imgSelectedImage;
 
-        OnActionkClickDelegate _onActionClick;
+        OnActionkClickDelegate _onAddClick;
         OnActionkClickDelegate _onDeleteClick;
         OnActionkClickDelegate _onOtherClick;
         #endregion
@@ -62,8 +62,8 @@ namespace MultipleImageUploaderV2.Controls
         #region Events
         public event OnActionkClickDelegate OnAddClick
         {
-            add { _onActionClick += value; }
-            remove { _onActionClick -= value; }
+            add { _onAddClick += value; }
+            remove { _onAddClick -= value; }
         }
 
         public event OnActionkClickDelegate OnDeleteClick
@@ -177,7 +177,7 @@ namespace MultipleImageUploaderV2.Controls
 
         void GetImages(FileInfo[] files)
         {
-            if (_onActionClick != null)
+            if (_onAddClick != null)
             {
                 State = MultipleImageUploaderStates.Add;
                 var args = new ActionEventArgs();
@@ -190,15 +190,15 @@ namespace MultipleImageUploaderV2.Controls
 
                         MemoryStream stream = ResizePhoto(file.OpenRead(), file.Extension);
 
-                        long x = stream.Seek(0, SeekOrigin.Begin);
+                        stream.Seek(0, SeekOrigin.Begin);
                         var buffer = new byte[stream.Length];
-                        int count = stream.Read(buffer, 0, buffer.Length);
+                        stream.Read(buffer, 0, buffer.Length);
                         image.Image = Convert.ToBase64String(buffer);
                         image.Type = ImageType.Full;
                         args.Images.Add(image);
                     }
                 }
-                _onActionClick(this, args);
+                _onAddClick(this, args);
             }
         }
 

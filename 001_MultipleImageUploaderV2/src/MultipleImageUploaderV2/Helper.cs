@@ -8,14 +8,14 @@ namespace MultipleImageUploaderV2
     {
            public static string ConvertToString(Exception exception)
         {
-            string p = "";
+            string separator = "";
             StringBuilder stringBuilder = new StringBuilder();
             while (null != exception)
             {
-                StringBuilder local = stringBuilder.Append(p);
-                StringBuilder local0 = stringBuilder.AppendLine(exception.Message);
-                StringBuilder local1 = stringBuilder.AppendLine(exception.StackTrace);
-                p = "Inner Exception";
+                stringBuilder.Append(separator);
+                stringBuilder.AppendLine(exception.Message);
+                stringBuilder.AppendLine(exception.StackTrace);
+                separator = "Inner Exception";
                 exception = exception.InnerException;
             }
             return stringBuilder.ToString();

@@ -19,32 +19,32 @@ namespace MultipleImageUploaderV2.ImageResizer
         public ImageResizer(FileStream stream, int newWidth, int newHeight, string fileExtension)
         {
             byte[] bytes = new byte[stream.Length];
-            int result = stream.Read(bytes, 0, (int)stream.Length);
+            stream.Read(bytes, 0, (int)stream.Length);
             MemoryStream ms = new MemoryStream(bytes, true);
 
-            if (fileExtension.ToLower() == "." + Enum.GetName(typeof(EFileExtensions), 1) ||
-                  fileExtension.ToLower() == "." + Enum.GetName(typeof(EFileExtensions), 10)) 
+            if (fileExtension.ToLower() == "." + Enum.GetName(typeof(EFileExtensions), EFileExtensions.jpg) ||
+                  fileExtension.ToLower() == "." + Enum.GetName(typeof(EFileExtensions), EFileExtensions.jpeg)) 
             {
-                JpegDecoder oldImageEncoder = new JpegDecoder();
-                oldImageEncoder.Decode(_OldImage, ms);
+                JpegDecoder imageDecoder = new JpegDecoder();
+                imageDecoder.Decode(_OldImage, ms);
                 _OldImage.SetSource(ms);
                 _NewImage = ResizeImage(newWidth, newHeight);
                 JpegEncoder imageEncoder = new JpegEncoder();
                 imageEncoder.Encode(_NewImage, _NewStream);
             }
-            else if (fileExtension.ToLower() == "." + Enum.GetName(typeof(EFileExtensions), 21))
+            else if (fileExtension.ToLower() == "." + Enum.GetName(typeof(EFileExtensions), EFileExtensions.png))
             {
-                PngDecoder oldImageEncoder = new PngDecoder();
-                oldImageEncoder.Decode(_OldImage, ms);
+                PngDecoder imageDecoder = new PngDecoder();
+                imageDecoder.Decode(_OldImage, ms);
                 _OldImage.SetSource(ms);
                 _NewImage = ResizeImage(newWidth, newHeight);
                 PngEncoder imageEncoder = new PngEncoder();
                 imageEncoder.Encode(_NewImage, _NewStream);
             }
-            else if (fileExtension.ToLower() == "." + Enum.GetName(typeof(EFileExtensions), 30))
+            else if (fileExtension.ToLower() == "." + Enum.GetName(typeof(EFileExtensions), EFileExtensions.bmp))
             {
-                BmpDecoder oldImageEncoder = new BmpDecoder();
-                oldImageEncoder.Decode(_OldImage, ms);
+                BmpDecoder imageDecoder = new BmpDecoder();
+                imageDecoder.Decode(_OldImage, ms);
                 _OldImage.SetSource(ms);
                 _NewImage = ResizeImage(newWidth, newHeight);
                 BmpEncoder imageEncoder = new BmpEncoder();
@@ -80,7 +80,7 @@ namespace MultipleImageUploaderV2.ImageResizer
                 newPixelHeight = (int)(_OldImage.PixelHeight * scale);
 
 
-                return ExtendedImage.Resize(_OldImage, (int)newPixelWidth, (int)newPixelHeight, _Resizer);
+                return ExtendedImage.Resize(_OldImage, newPixelWidth, newPixelHeight, _Resizer);
             }
             else
             {
