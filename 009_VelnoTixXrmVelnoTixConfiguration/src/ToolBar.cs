@@ -15,8 +15,8 @@ namespace TelriNia.Prirator.CRM.UserControls {
         #region overrides
 
         protected override DependencyObject GetContainerForItemOverride() {
-            var tbPanel = new ToolBarButton(this);
-            return tbPanel;
+            var button = new ToolBarButton(this);
+            return button;
         }
 
         #endregion

@@ -301,7 +301,7 @@ namespace VelnoTix.Xrm.VelnoTixConfiguration
         private void RegisterWithVelnoTix()
         {
             string Message = string.Empty;
-            VelnoTix.Xrm.MineRia.Wcf.AccountSetup _setup = new VelnoTix.Xrm.MineRia.Wcf.AccountSetup
+            VelnoTix.Xrm.MineRia.Wcf.AccountSetup accountSetup = new VelnoTix.Xrm.MineRia.Wcf.AccountSetup
             {
 
                 Firstname = Registration.FirstName,
@@ -322,7 +322,7 @@ namespace VelnoTix.Xrm.VelnoTixConfiguration
                 Url = GetUrlPath()
             };
 
-            service.RegisterWithVelnoTix(WCFURL, this.License, _setup, Registration.Country, ref Message);
+            service.RegisterWithVelnoTix(WCFURL, this.License, accountSetup, Registration.Country, ref Message);
         }
 
         private void RetrieveDirectorForDomain()
