@@ -113,23 +113,23 @@ namespace TelriNia.Xrm.VelnoTix.Plugins
         }
 
 
-        public void RetreiveRegistration(IOrganizationService service, Entity e,
-                Guid EventMapId, Guid EventActivityMapId, ITracingService tracingService, Entity wb)
+        public void RetreiveRegistration(IOrganizationService service, Entity linkSource,
+                Guid EventMapId, Guid EventActivityMapId, ITracingService tracingService, Entity seriesRecord)
         {
             Guid contactId = Guid.Empty;
             Guid eventId = Guid.Empty;
             Guid registrationId = Guid.Empty;
             Guid newregistrationId = Guid.Empty;
             tracingService.Trace("In RetreiveRegistration :");
-            if (e.Attributes.Contains("pow_eventactivityid") && e.Attributes["pow_eventactivityid"] != null
-                   && e.Attributes.Contains("pow_velnotixseriesid") && e.Attributes["pow_velnotixseriesid"] != null
-                && wb.Attributes.Contains("regardingobjectid") && wb.Attributes["regardingobjectid"] != null
-                   && wb.Attributes.Contains("activityid") && wb.Attributes["activityid"] != null)
+            if (linkSource.Attributes.Contains("pow_eventactivityid") && linkSource.Attributes["pow_eventactivityid"] != null
+                   && linkSource.Attributes.Contains("pow_velnotixseriesid") && linkSource.Attributes["pow_velnotixseriesid"] != null
+                && seriesRecord.Attributes.Contains("regardingobjectid") && seriesRecord.Attributes["regardingobjectid"] != null
+                   && seriesRecord.Attributes.Contains("activityid") && seriesRecord.Attributes["activityid"] != null)
             {
-                contactId = ((EntityReference)e.Attributes["pow_velnotixseriesid"]).Id;
-                eventId = ((EntityReference)e.Attributes["pow_eventactivityid"]).Id;
-                registrationId = ((EntityReference)wb.Attributes["regardingobjectid"]).Id;
-                newregistrationId = ((EntityReference)wb.Attributes["activityid"]).Id;
+                contactId = ((EntityReference)linkSource.Attributes["pow_velnotixseriesid"]).Id;
+                eventId = ((EntityReference)linkSource.Attributes["pow_eventactivityid"]).Id;
+                registrationId = ((EntityReference)seriesRecord.Attributes["regardingobjectid"]).Id;
+                newregistrationId = ((EntityReference)seriesRecord.Attributes["activityid"]).Id;
                 tracingService.Trace("contactId : " + contactId.ToString());
                 tracingService.Trace("eventId : " + eventId.ToString());
                 tracingService.Trace("registrationId : " + registrationId.ToString());
@@ -214,13 +214,13 @@ namespace TelriNia.Xrm.VelnoTix.Plugins
 
                                 if (em.Attributes.Contains("pow_registrationid") && em.Attributes["pow_registrationid"] != null)
                                 {
-                                    Entity eem = service.Retrieve("appointment", EventActivityMapId,
+                                    Entity newSlot = service.Retrieve("appointment", EventActivityMapId,
                                         new ColumnSet("pow_registrationid"));
-                                    if (eem != null)
+                                    if (newSlot != null)
                                     {
-                                        if (eem.Contains("pow_registrationid"))
+                                        if (newSlot.Contains("pow_registrationid"))
                                         {
-                                            updateEm["pow_registrationid"] = GetRegistrationById(service, "appointment", "pow_registrationid", ((OptionSetValue)eem["pow_registrationid"]).Value);
+                                            updateEm["pow_registrationid"] = GetOptionSetLabel(service, "appointment", "pow_registrationid", ((OptionSetValue)newSlot["pow_registrationid"]).Value);
                                         }
                                     }
                                 }
@@ -263,17 +263,17 @@ namespace TelriNia.Xrm.VelnoTix.Plugins
                                         tracingService.Trace("Guid");
                                         if (em.Attributes.Contains("pow_registrationid") && em.Attributes["pow_registrationid"] != null)
                                         {
-                                            Entity eem = service.Retrieve("appointment", EventActivityMapId,
+                                            Entity newSlot = service.Retrieve("appointment", EventActivityMapId,
                                                 new ColumnSet("pow_registrationid"));
                                             tracingService.Trace("After Retreive");
-                                            if (eem != null)
+                                            if (newSlot != null)
                                             {
                                                 tracingService.Trace("Here");
-                                                if (eem.Contains("pow_registrationid"))
+                                                if (newSlot.Contains("pow_registrationid"))
                                                 {
-                                                    tracingService.Trace("eem.Contains Value:" + ((OptionSetValue)eem["pow_registrationid"]).Value.ToString());
+                                                    tracingService.Trace("eem.Contains Value:" + ((OptionSetValue)newSlot["pow_registrationid"]).Value.ToString());
 
-                                                    eventactivitymap["pow_registrationid"] = GetRegistrationById(service, "appointment", "pow_registrationid", ((OptionSetValue)eem["pow_registrationid"]).Value);
+                                                    eventactivitymap["pow_registrationid"] = GetOptionSetLabel(service, "appointment", "pow_registrationid", ((OptionSetValue)newSlot["pow_registrationid"]).Value);
 
                                                 }
                                             }
@@ -281,19 +281,19 @@ namespace TelriNia.Xrm.VelnoTix.Plugins
 
                                         tracingService.Trace("In create Entity :");
 
-                                        Guid ItemId = service.Create(eventactivitymap);
+                                        Guid newMapRowId = service.Create(eventactivitymap);
 
-                                        tracingService.Trace("Id in create Entity :" + ItemId.ToString());
+                                        tracingService.Trace("Id in create Entity :" + newMapRowId.ToString());
 
-                                        GetRegistrationAnswer(service, em.Id, newregistrationId, contactId, eventId, ItemId, EventMapId, EventActivityMapId, tracingService, false);
+                                        GetRegistrationAnswer(service, em.Id, newregistrationId, contactId, eventId, newMapRowId, EventMapId, EventActivityMapId, tracingService, false);
 
 
-                                        EntityReference first11 =
-                                            new EntityReference("pow_eventactivitymap", ItemId);
+                                        EntityReference newMapRowReference =
+                                            new EntityReference("pow_eventactivitymap", newMapRowId);
 
-                                        EntityReference second11 =
+                                        EntityReference contactReference =
                                             new EntityReference("contact", newregistrationId);
-                                        Relate(service, first11, second11,
+                                        Relate(service, newMapRowReference, contactReference,
                                             "pow_contact_pow_eventactivitymap", true, tracingService);
 
 
@@ -314,7 +314,7 @@ namespace TelriNia.Xrm.VelnoTix.Plugins
             }
         }
 
-        private String GetRegistrationById(IOrganizationService service,
+        private String GetOptionSetLabel(IOrganizationService service,
             String sEntityName, String sOptionSetName, int iOptionSetValue)
         {
             String sLabel = string.Empty;
@@ -437,15 +437,15 @@ namespace TelriNia.Xrm.VelnoTix.Plugins
 
         }
 
-        private void Relate(IOrganizationService service, EntityReference contactReference, EntityReference accountReference,
+        private void Relate(IOrganizationService service, EntityReference mapRowReference, EntityReference contactReference,
             String relationshipName, bool isAssociate, ITracingService tracingService)
         {
             tracingService.Trace("In Realte!");
             if (isAssociate)
             {
                 AssociateEntitiesRequest request = new AssociateEntitiesRequest();
-                request.Moniker1 = contactReference;
-                request.Moniker2 = accountReference;
+                request.Moniker1 = mapRowReference;
+                request.Moniker2 = contactReference;
                 request.RelationshipName = relationshipName;
                 AssociateEntitiesResponse response =
                     (AssociateEntitiesResponse)service.Execute(request);
@@ -455,8 +455,8 @@ namespace TelriNia.Xrm.VelnoTix.Plugins
                 if (!isAssociate)
                 {
                     DisassociateEntitiesRequest request = new DisassociateEntitiesRequest();
-                    request.Moniker1 = contactReference;
-                    request.Moniker2 = accountReference;
+                    request.Moniker1 = mapRowReference;
+                    request.Moniker2 = contactReference;
                     request.RelationshipName = relationshipName;
                     DisassociateEntitiesResponse response =
                         (DisassociateEntitiesResponse)service.Execute(request);
