@@ -54,7 +54,7 @@ namespace TelriNia.Xrm.VelnoTix.Plugins
 								{
 									entity[StringTable.GetString(256)] = string.Empty;
 								}
-								string text = "";
+								string flattened = "";
 								f8 = !(input != "");
 								if (!f8)
 								{
@@ -68,32 +68,32 @@ namespace TelriNia.Xrm.VelnoTix.Plugins
 									f8 = array.Length <= 0;
 									if (!f8)
 									{
-										foreach (string text2 in array)
+										foreach (string choice in array)
 										{
-											f8 = !text2.Contains(StringTable.GetString(314));
+											f8 = !choice.Contains(StringTable.GetString(314));
 											if (!f8)
 											{
-												int num = text2.LastIndexOf('$');
-												text = string.Concat(new string[]
+												int num = choice.LastIndexOf('$');
+												flattened = string.Concat(new string[]
 												{
-													text,
-													text2.Substring(0, num),
+													flattened,
+													choice.Substring(0, num),
 													StringTable.GetString(253),
-													text2.Substring(num + 1, text2.Length - num - 1),
+													choice.Substring(num + 1, choice.Length - num - 1),
 													StringTable.GetString(250)
 												});
 											}
 											else
 											{
-												text = text + text2 + StringTable.GetString(250);
+												flattened = flattened + choice + StringTable.GetString(250);
 											}
 										}
 									}
-									f8 = !(text != "");
+									f8 = !(flattened != "");
 									if (!f8)
 									{
-										text = text.Remove(text.Length - 1, 1);
-										entity[StringTable.GetString(256)] = text;
+										flattened = flattened.Remove(flattened.Length - 1, 1);
+										entity[StringTable.GetString(256)] = flattened;
 										iPluginExecutionContext.InputParameters[StringTable.GetString(171)] = entity;
 									}
 								}
