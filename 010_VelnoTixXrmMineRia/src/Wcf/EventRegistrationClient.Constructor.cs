@@ -1,4 +1,4 @@
-// The slice of the generated client that was lost: its constructor and the events of operations 1-18.
+// The generated client's constructor and the events of operations 1-18.
 namespace VelnoTix.Xrm.MineRia.Wcf {
     
     public partial class EventRegistrationClient : System.ServiceModel.ClientBase<IEventRegistration>, IEventRegistration {
