@@ -31,7 +31,7 @@ namespace TelriNia.Xrm.PowerPack.BeltaBex.RegistrationExtension.WELRIVIAContactM
                 Guid _MarketListId=Guid.Empty;
                 Guid thisGuid = Guid.Empty;
                 strParams = strParams.Substring(7);
-                AddContactMLData addMLData = (AddContactMLData)JsonHelper.JsonDeserialize<AddContactMLData>(strParams);
+                AddContactMLData addMLData = JsonHelper.JsonDeserialize<AddContactMLData>(strParams);
                 if (addMLData !=null && addMLData.ContactIds != null && addMLData.ContactIds.Count > 0)
                 {
                     foreach (string strContactId in addMLData.ContactIds)

@@ -138,9 +138,9 @@ namespace TelriNia.Xrm.PowerPack.BeltaBex.RegistrationExtension.WELRIVIARegistra
                         regestation.ActivityId = ((EntityReference)entity.Attributes["popz_activity"]).Id;
                         regestation.ActivityName = ((EntityReference)entity.Attributes["popz_activity"]).Name;
                     }
-                    regestation.OrderEnteredById = ((DataCollection<string, object>)entity.Attributes).ContainsKey("Order.popz_orderenteredby") ? (((EntityReference)((AliasedValue)entity["Order.popz_orderenteredby"]).Value).Id) : Guid.Empty;
-                    regestation.OrderEnteredBy = ((DataCollection<string, object>)entity.Attributes).ContainsKey("Order.popz_orderenteredby") ? (((EntityReference)((AliasedValue)entity["Order.popz_orderenteredby"]).Value).Name) : string.Empty;
-                    regestation.EventStartDate = ((DataCollection<string, object>)entity.Attributes).ContainsKey("Event.popz_eventdate") ? (((AliasedValue)entity["Event.popz_eventdate"]).Value).ToString() : string.Empty;
+                    regestation.OrderEnteredById = entity.Attributes.ContainsKey("Order.popz_orderenteredby") ? (((EntityReference)((AliasedValue)entity["Order.popz_orderenteredby"]).Value).Id) : Guid.Empty;
+                    regestation.OrderEnteredBy = entity.Attributes.ContainsKey("Order.popz_orderenteredby") ? (((EntityReference)((AliasedValue)entity["Order.popz_orderenteredby"]).Value).Name) : string.Empty;
+                    regestation.EventStartDate = entity.Attributes.ContainsKey("Event.popz_eventdate") ? (((AliasedValue)entity["Event.popz_eventdate"]).Value).ToString() : string.Empty;
                     _registration_data.Registrations.Add(regestation);
                 }
                 _registration_data.MoreRecords = response.EntityCollection.MoreRecords;
