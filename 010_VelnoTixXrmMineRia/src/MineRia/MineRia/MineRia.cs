@@ -106,10 +106,9 @@ namespace VelnoTix.Xrm.MineRia
         }
         void SaveAdminAccountCompleted(object sender, SaveAdminAccountCompletedEventArgs e)
         {
-            MineRia objReg = this;
             SaveCompletedEventArgs args = new SaveCompletedEventArgs();
             args.Message = e.Error == null ? e.message : e.Error.Message;
-            objReg.OnSaveCompleted(args);
+            OnSaveCompleted(args);
         }
 
         public void RetrieveDirectorForDomain(string VelnoTixWCFURL, string token)
@@ -163,10 +162,9 @@ namespace VelnoTix.Xrm.MineRia
             }
             else
             {
-                MineRia objReg = this;
                 RetrieveDirectorCompletedEventArgs args = new RetrieveDirectorCompletedEventArgs();
                 args.WriteCheckTo = string.Empty;
-                objReg.OnRetrieveCompleted(args);
+                OnRetrieveCompleted(args);
             }
         }
         void ReterieveDirectorInfoCompleted(object sender, ReterieveDirectorInfoCompletedEventArgs e)
@@ -175,10 +173,9 @@ namespace VelnoTix.Xrm.MineRia
             if (e.Error == null && !e.Cancelled && e.Result != null)
                 writecheckto = e.Result.WriteCheckTo;
 
-            MineRia objReg = this;
             RetrieveDirectorCompletedEventArgs args = new RetrieveDirectorCompletedEventArgs();
             args.WriteCheckTo = writecheckto;
-            objReg.OnRetrieveCompleted(args);
+            OnRetrieveCompleted(args);
         }
 
     }
