@@ -9,19 +9,19 @@ static internal class CrmHelper
 {
     public static string GetExceptionDetails(Exception exception)
     {
-        string result = "";
+        string separator = "";
     StringBuilder errorMessageBuilder = new StringBuilder();
 
     Exception innerException = exception;
 
     while (null != innerException)
     {
-        errorMessageBuilder.Append(result);
+        errorMessageBuilder.Append(separator);
         errorMessageBuilder.AppendLine(innerException.Message);
         errorMessageBuilder.AppendLine(innerException.StackTrace);
 
         innerException = innerException.InnerException;
-        result = StringPool.ReadString(1287);
+        separator = StringPool.ReadString(1287);
     }
 
     return errorMessageBuilder.ToString();
